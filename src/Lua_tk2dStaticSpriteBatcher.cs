@@ -1,0 +1,314 @@
+using System;
+using LuaInterface;
+using SLua;
+using UnityEngine;
+/// <summary>
+/// Binds tk2dStaticSpriteBatcher to Lua. Every callback pushes true first as a success flag, then
+/// any results, and returns the total count; on an exception, LuaObject.error reports it instead.
+/// </summary>
+public class Lua_tk2dStaticSpriteBatcher : LuaObject
+{
+	public Lua_tk2dStaticSpriteBatcher()
+	{
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int CheckFlag(IntPtr l)
+	{
+		try
+		{
+			// Instance methods take the batcher as Lua argument 1 (self), so explicit arguments
+			// start at index 2.
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher.Flags flag;
+			// The flag arrives as its enum value; the numbers registered in the Flags table are
+			// what scripts pass here.
+			LuaObject.checkEnum<tk2dStaticSpriteBatcher.Flags>(l, 2, out flag);
+			bool b = tk2dStaticSpriteBatcher.CheckFlag(flag);
+			// Two values go back to Lua: the success flag and the result of CheckFlag.
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, b);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int SetFlag(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher.Flags flag;
+			LuaObject.checkEnum<tk2dStaticSpriteBatcher.Flags>(l, 2, out flag);
+			bool b;
+			// Argument 3 is the on/off state for the flag read from argument 2.
+			LuaObject.checkType(l, 3, out b);
+			tk2dStaticSpriteBatcher.SetFlag(flag, b);
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int UpdateMatrices(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher.UpdateMatrices();
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int Build(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			// Build and ForceBuild are bound separately, so a script chooses which of the two to
+			// call.
+			tk2dStaticSpriteBatcher.Build();
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int UsesSpriteCollection(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dSpriteCollectionData tk2dSpriteCollectionData;
+			LuaObject.checkType<tk2dSpriteCollectionData>(l, 2, out tk2dSpriteCollectionData);
+			// A Lua nil at argument 2 reaches UsesSpriteCollection as null.
+			bool b = tk2dStaticSpriteBatcher.UsesSpriteCollection(tk2dSpriteCollectionData);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, b);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int ForceBuild(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher.ForceBuild();
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	/// <summary>
+	/// CURRENT_VERSION is static, so neither accessor reads a self argument.
+	/// </summary>
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int get_CURRENT_VERSION(IntPtr l)
+	{
+		try
+		{
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, tk2dStaticSpriteBatcher.CURRENT_VERSION);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int set_CURRENT_VERSION(IntPtr l)
+	{
+		try
+		{
+			int cURRENT_VERSION;
+			// The setter still reads index 2, because the value sits after the table the property
+			// was accessed through.
+			LuaObject.checkType(l, 2, out cURRENT_VERSION);
+			// This writes a static member, so the change is seen by every batcher, not just one.
+			tk2dStaticSpriteBatcher.CURRENT_VERSION = cURRENT_VERSION;
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int get_version(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, tk2dStaticSpriteBatcher.version);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int set_version(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			int idx;
+			// This is the version stored on this batcher, not the static CURRENT_VERSION.
+			LuaObject.checkType(l, 2, out idx);
+			tk2dStaticSpriteBatcher.version = idx;
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int get_batchedSprites(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, tk2dStaticSpriteBatcher.batchedSprites);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int set_batchedSprites(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dBatchedSprite[] array;
+			// The Lua table is turned into a new array that replaces the field as a whole; the old
+			// array is not modified.
+			LuaObject.checkArray<tk2dBatchedSprite>(l, 2, out array);
+			tk2dStaticSpriteBatcher.batchedSprites = array;
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int get_allTextMeshData(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, tk2dStaticSpriteBatcher.allTextMeshData);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int set_allTextMeshData(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dTextMeshData[] array;
+			LuaObject.checkArray<tk2dTextMeshData>(l, 2, out array);
+			tk2dStaticSpriteBatcher.allTextMeshData = array;
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int get_spriteCollection(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, tk2dStaticSpriteBatcher.spriteCollection);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int set_spriteCollection(IntPtr l)
+	{
+		try
+		{
+			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dSpriteCollectionData tk2dSpriteCollectionData;
+			LuaObject.checkType<tk2dSpriteCollectionData>(l, 2, out tk2dSpriteCollectionData);
+			tk2dStaticSpriteBatcher.spriteCollection = tk2dSpriteCollectionData;
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	/// <summary>
+	/// Registers the binding under the name tk2dStaticSpriteBatcher. The last argument of addMember
+	/// is true for instance members and false for static ones, so a mismatch would make a getter
+	/// read the wrong argument as self.
+	/// </summary>
+	public static void reg(IntPtr l)
+	{
+		LuaObject.getTypeTable(l, "tk2dStaticSpriteBatcher");
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.CheckFlag));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.SetFlag));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.UpdateMatrices));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.Build));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.UsesSpriteCollection));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.ForceBuild));
+		// Static, which matches the getter and setter ignoring self.
+		LuaObject.addMember(l, "CURRENT_VERSION", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_CURRENT_VERSION), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_CURRENT_VERSION), false);
+		LuaObject.addMember(l, "version", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_version), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_version), true);
+		LuaObject.addMember(l, "batchedSprites", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_batchedSprites), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_batchedSprites), true);
+		LuaObject.addMember(l, "allTextMeshData", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_allTextMeshData), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_allTextMeshData), true);
+		LuaObject.addMember(l, "spriteCollection", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_spriteCollection), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_spriteCollection), true);
+		// Setting MonoBehaviour as the parent lets scripts reach inherited members through this
+		// type's metatable.
+		LuaObject.createTypeMetatable(l, null, typeof(tk2dStaticSpriteBatcher), typeof(MonoBehaviour));
+	}
+}

@@ -1,0 +1,192 @@
+using System;
+using LuaInterface;
+using SLua;
+using UnityEngine;
+/// <summary>
+/// Binds the static text geometry functions. All arguments start at index 1 because there is no
+/// self.
+/// </summary>
+public class Lua_tk2dTextGeomGen : LuaObject
+{
+	public Lua_tk2dTextGeomGen()
+	{
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int Data_s(IntPtr l)
+	{
+		try
+		{
+			tk2dTextMeshData tk2dTextMeshData;
+			LuaObject.checkType<tk2dTextMeshData>(l, 1, out tk2dTextMeshData);
+			tk2dFontData tk2dFontData;
+			LuaObject.checkType<tk2dFontData>(l, 2, out tk2dFontData);
+			string s;
+			LuaObject.checkType(l, 3, out s);
+			// The arguments must come in this order: text mesh data, then font data, then the
+			// string.
+			tk2dTextGeomGen.GeomData geomData = tk2dTextGeomGen.Data(tk2dTextMeshData, tk2dFontData, s);
+			LuaObject.pushValue(l, true);
+			// The result is boxed so Lua holds a reference to it, which can be passed back to the
+			// other functions here.
+			LuaObject.pushValue(l, (object)geomData);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int GetMeshDimensionsForString_s(IntPtr l)
+	{
+		try
+		{
+			string text;
+			LuaObject.checkType(l, 1, out text);
+			tk2dTextGeomGen.GeomData geomData;
+			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 2, out geomData);
+			Vector2 meshDimensionsForString = tk2dTextGeomGen.GetMeshDimensionsForString(text, geomData);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, meshDimensionsForString);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int GetYAnchorForHeight_s(IntPtr l)
+	{
+		try
+		{
+			float num;
+			LuaObject.checkType(l, 1, out num);
+			tk2dTextGeomGen.GeomData geomData;
+			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 2, out geomData);
+			float yanchorForHeight = tk2dTextGeomGen.GetYAnchorForHeight(num, geomData);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, yanchorForHeight);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int GetXAnchorForWidth_s(IntPtr l)
+	{
+		try
+		{
+			float num;
+			LuaObject.checkType(l, 1, out num);
+			tk2dTextGeomGen.GeomData geomData;
+			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 2, out geomData);
+			float xanchorForWidth = tk2dTextGeomGen.GetXAnchorForWidth(num, geomData);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, xanchorForWidth);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int GetTextMeshGeomDesc_s(IntPtr l)
+	{
+		try
+		{
+			// num and num2 are out parameters, so Lua supplies only the GeomData, at argument 3.
+			// Arguments 1 and 2 are never read, but they must be present so that GeomData sits at
+			// index 3.
+			int num;
+			int num2;
+			tk2dTextGeomGen.GeomData geomData;
+			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 3, out geomData);
+			tk2dTextGeomGen.GetTextMeshGeomDesc(out num, out num2, geomData);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, num);
+			LuaObject.pushValue(l, num2);
+			// Three values go back: the success flag and then both out values, in the order they
+			// are declared.
+			return 3;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int SetTextMeshGeom_s(IntPtr l)
+	{
+		try
+		{
+			Vector3[] positions;
+			// Each array is built from a Lua table, so anything written into it is not copied back
+			// into the caller's Lua tables.
+			LuaObject.checkArray<Vector3>(l, 1, out positions);
+			Vector2[] normals;
+			LuaObject.checkArray<Vector2>(l, 2, out normals);
+			Vector2[] uvs;
+			LuaObject.checkArray<Vector2>(l, 3, out uvs);
+			Color32[] untypedColors;
+			LuaObject.checkArray<Color32>(l, 4, out untypedColors);
+			int start;
+			LuaObject.checkType(l, 5, out start);
+			tk2dTextGeomGen.GeomData gd;
+			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 6, out gd);
+			// Passes the arrays, start and GeomData in the order the C# method expects, and the
+			// method's int result goes back to Lua.
+			int b = tk2dTextGeomGen.SetTextMeshGeom(positions, normals, uvs, untypedColors, start, gd);
+			LuaObject.pushValue(l, true);
+			LuaObject.pushValue(l, b);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	public static int SetTextMeshIndices_s(IntPtr l)
+	{
+		try
+		{
+			int[] indices;
+			LuaObject.checkArray<int>(l, 1, out indices);
+			int index;
+			LuaObject.checkType(l, 2, out index);
+			int vStart;
+			LuaObject.checkType(l, 3, out vStart);
+			tk2dTextGeomGen.GeomData gd;
+			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 4, out gd);
+			int offset;
+			LuaObject.checkType(l, 5, out offset);
+			// The indices array is built from a Lua table, so anything written into it is not
+			// copied back into the Lua table. GeomData is at index 4, and offset comes after it at
+			// index 5.
+			tk2dTextGeomGen.SetTextMeshIndices(indices, index, vStart, gd, offset);
+			LuaObject.pushValue(l, true);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaObject.error(l, e);
+		}
+	}
+	public static void reg(IntPtr l)
+	{
+		LuaObject.getTypeTable(l, "tk2dTextGeomGen");
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.Data_s));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.GetMeshDimensionsForString_s));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.GetYAnchorForHeight_s));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.GetXAnchorForWidth_s));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.GetTextMeshGeomDesc_s));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.SetTextMeshGeom_s));
+		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.SetTextMeshIndices_s));
+		// No parent type and no constructor are given, so scripts use only the static functions.
+		LuaObject.createTypeMetatable(l, null, typeof(tk2dTextGeomGen));
+	}
+}
