@@ -1,0 +1,78 @@
+// The host's part: starts the first scene and runs the frame loop at 30 frames a second.
+//   dotnet run --project player [-- --seconds N] [--net] [--script NAME] [--cache DIR]
+// It stops on Application.Quit, once the entry script has run, or after N seconds (60 by default).
+// While it runs, Enter clicks SystemTip (the intro moves on) and "esc" presses Escape.
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Threading;
+using SLua;
+using UnityEngine;
+
+public static class Program
+{
+    public static int Main(string[] args)
+    {
+        float seconds = 60f;
+        bool isNet = false;
+        string script = "main";
+        string cache = Path.Combine(Path.GetTempPath(), "game-cache");
+        for (int i = 0; i < args.Length; i++)
+        {
+            switch (args[i])
+            {
+                case "--seconds": seconds = float.Parse(args[++i]); break;
+                case "--net": isNet = true; break;
+                case "--script": script = args[++i]; break;
+                case "--cache": cache = args[++i]; break;
+                default:
+                    Console.Error.WriteLine("usage: player [--seconds N] [--net] [--script NAME] [--cache DIR]");
+                    return 2;
+            }
+        }
+
+        GameScene scene = GameScene.Build(cache, isNet, script);
+        ConcurrentQueue<string> typed = new ConcurrentQueue<string>();
+        Thread reader = new Thread(() =>
+        {
+            string line;
+            while ((line = Console.In.ReadLine()) != null) typed.Enqueue(line.Trim());
+        });
+        reader.IsBackground = true;
+        reader.Start();
+
+        float[] shown = new float[scene.IntroPanels.Length];
+        const float frame = 1f / 30f;
+        DateTime start = DateTime.UtcNow;
+        for (int n = 1; ; n++)
+        {
+            string line;
+            while (typed.TryDequeue(out line))
+            {
+                if (line == "esc") Input.PressKey(KeyCode.Escape);
+                else GameScene.Click(scene.SystemTip);
+            }
+            EngineHost.Frame(frame);
+            ShowIntro(scene, shown);
+            Input.ReleaseKey(KeyCode.Escape);
+            if (Application.quitRequested || Time.realtimeSinceStartup >= seconds) break;
+            LuaTable loaded = LuaState.main == null ? null : LuaState.main["package.loaded"] as LuaTable;
+            if (loaded != null && loaded[script] != null) break;
+            TimeSpan wait = start + TimeSpan.FromSeconds(n * frame) - DateTime.UtcNow;
+            if (wait > TimeSpan.Zero) Thread.Sleep(wait);
+        }
+        return 0;
+    }
+
+    // What a person sees of the intro: a panel coming fully into view and leaving it.
+    private static void ShowIntro(GameScene scene, float[] shown)
+    {
+        for (int i = 0; i < shown.Length; i++)
+        {
+            float alpha = scene.IntroPanels[i].alpha;
+            if (alpha >= 1f && shown[i] < 1f) Console.WriteLine("[intro] " + scene.IntroPanels[i].name + " shown");
+            if (alpha <= 0f && shown[i] > 0f) Console.WriteLine("[intro] " + scene.IntroPanels[i].name + " gone");
+            shown[i] = alpha;
+        }
+    }
+}

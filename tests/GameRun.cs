@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Runs the game's scene frame by frame, as the player does, and keeps what it printed.</summary>
+public sealed class GameRun : IDisposable
+{
+    public readonly GameScene Scene;
+    public readonly string Cache;
+    private readonly StringWriter _out = new StringWriter();
+    private readonly TextWriter _console = Console.Out;
+
+    public GameRun(bool isNet = false, string mainScript = "main")
+    {
+        Cache = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
+        Console.SetOut(_out);
+        Scene = GameScene.Build(Cache, isNet, mainScript);
+    }
+
+    public string Output { get { return _out.ToString(); } }
+
+    public void Frames(int n)
+    {
+        for (int i = 0; i < n; i++) EngineHost.Frame(1f / 30f);
+    }
+
+    /// <summary>Runs frames until the condition holds; fails after the given game seconds.</summary>
+    public void Until(Func<bool> done, float seconds = 20f)
+    {
+        for (int i = 0; i < seconds * 30; i++)
+        {
+            if (done()) return;
+            Frames(1);
+        }
+        Assert.True(done(), "timed out; output:\n" + Output);
+    }
+
+    public void Dispose()
+    {
+        Console.SetOut(_console);
+        CGameData.LocalVersion = -1;
+        CGameData.MainGame = null;
+        if (Directory.Exists(Cache)) Directory.Delete(Cache, true);
+    }
+}
