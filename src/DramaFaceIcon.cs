@@ -15,7 +15,7 @@ public class DramaFaceIcon : MonoBehaviour
     public void reData()
     {
         FaceIconId = -1;
-        _oldFaceIconId = 1;
+        _oldFaceIconId = -1;
     }
     public void clear()
     {

@@ -22,6 +22,13 @@ public sealed class GameRun : IDisposable
 
     public string Output { get { return _out.ToString(); } }
 
+    /// <summary>Runs a chunk in the game's Lua state, with the given globals set first.</summary>
+    public object Lua(string code, params object[] globals)
+    {
+        for (int i = 0; i < globals.Length; i += 2) SLua.LuaState.main[(string)globals[i]] = globals[i + 1];
+        return SLua.LuaState.main.doString(code);
+    }
+
     public void Frames(int n)
     {
         for (int i = 0; i < n; i++) EngineHost.Frame(1f / 30f);

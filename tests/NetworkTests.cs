@@ -116,9 +116,7 @@ public class NetworkTests
                 Assert.Equal(true, lua.doString("return conn:Send('1.2', msg)"));
                 Assert.Equal(true, lua.doString("return conn:Send('1.3', { late = 0x11, early = 0x2233 })"));
                 Wait(() => { conn.Process(); return log.length() == 2; }, "the first echo");
-                Assert.Equal(2, log.length());
-                conn.Process();
-                Assert.Equal(3, log.length());
+                Wait(() => { conn.Process(); return log.length() == 3; }, "the second echo");
 
                 Assert.Equal(true, lua.doString(@"
                     local e, t = log[2], log[2][3]

@@ -56,9 +56,9 @@ public class GatewayServer
 
     private void Serve(TcpClient client)
     {
-        Stream s = client.GetStream();
         try
         {
+            Stream s = client.GetStream();
             byte type; uint conn; byte[] payload;
             while (Frame.Read(s, out type, out conn, out payload))
             {
