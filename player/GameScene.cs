@@ -16,14 +16,22 @@ public class GameScene
         get { return Path.Combine(System.AppContext.BaseDirectory, "StreamingAssets"); }
     }
 
-    /// <summary>Resets the engine, points its folders at the bundled scripts and the cache, and builds the scene.</summary>
-    public static GameScene Build(string cacheFolder, bool isNet = false, string mainScript = "main")
+    /// <summary>
+    /// Resets the engine, points its folders at the bundled scripts and the cache, and builds the scene; with isNet
+    /// the update URLs point at updateUrl (the update server's /version and /info).
+    /// </summary>
+    public static GameScene Build(string cacheFolder, bool isNet = false, string mainScript = "main", string updateUrl = null)
     {
         EngineHost.Reset();
         Application.streamingAssetsPath = BundledFolder;
         Application.temporaryCachePath = cacheFolder;
         Application.persistentDataPath = cacheFolder;
         Directory.CreateDirectory(cacheFolder);
+        CGameData.GameLang = "CN";
+        CGameData.LocalNetVersion = -1;
+        CGameData.LocalVersion = isNet ? 1 : -1;
+        CGameData.AndroidVersion = updateUrl == null ? string.Empty : updateUrl + "version";
+        CGameData.AndroidPhp = updateUrl == null ? string.Empty : updateUrl + "info";
 
         GameScene scene = new GameScene();
         GameObject uiRoot = new GameObject("UI Root");
@@ -50,7 +58,8 @@ public class GameScene
         GameObject load = Child(uiRoot, "LoadAssets");
         UILoadAssets la = load.AddComponent<UILoadAssets>();
         scene.LoadAssets = la;
-        la.MyGameObj = load;
+        la.MyGameObj = Child(load, "Checking");
+        la.MyGameObj.SetActive(false);
         la.MyTransform = load.transform;
         la.MyText = Child(load, "TxtVersion").AddComponent<UILabel>();
         la.LoadBox = Child(load, "LoadBox");
@@ -59,6 +68,7 @@ public class GameScene
         la.MyAnimBox = Child(load, "AnimBox");
         la.MyAnimList = new Animator[] { Child(la.MyAnimBox, "Runner").AddComponent<Animator>() };
         la.TipBox = Child(load, "TipBox");
+        la.TipBox.SetActive(false);
         la.TipBlack = Child(la.TipBox, "TipBlack").AddComponent<UISprite>();
         la.TxtITInfo = Child(la.TipBox, "TxtInfo").AddComponent<UILabel>();
         la.TipBtnSure = Child(la.TipBox, "BtnSure");
@@ -67,7 +77,6 @@ public class GameScene
         la.TipBtnCance = Child(la.TipBox, "BtnCancel");
         la.TipBtnCance.AddComponent<BoxCollider>();
         la.TxtTipCance = Child(la.TipBtnCance, "Label").AddComponent<UILabel>();
-        load.SetActive(false);
 
         GameObject main = new GameObject("Main");
         scene.Main = main.AddComponent<Main>();

@@ -1,7 +1,8 @@
 // The host's part: starts the first scene and runs the frame loop at 30 frames a second.
-//   dotnet run --project player [-- --seconds N] [--net] [--script NAME] [--cache DIR]
+//   dotnet run --project player [-- --seconds N] [--net URL] [--reach wifi|data|none] [--script NAME] [--cache DIR]
 // It stops on Application.Quit, once the entry script has run, or after N seconds (60 by default).
-// While it runs, Enter clicks SystemTip (the intro moves on) and "esc" presses Escape.
+// While it runs, Enter clicks SystemTip (the intro moves on), "esc" presses Escape, and "sure" and "cancel"
+// click the tip's buttons.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -14,7 +15,8 @@ public static class Program
     public static int Main(string[] args)
     {
         float seconds = 60f;
-        bool isNet = false;
+        string updateUrl = null;
+        NetworkReachability reach = NetworkReachability.ReachableViaLocalAreaNetwork;
         string script = "main";
         string cache = Path.Combine(Path.GetTempPath(), "game-cache");
         for (int i = 0; i < args.Length; i++)
@@ -22,16 +24,21 @@ public static class Program
             switch (args[i])
             {
                 case "--seconds": seconds = float.Parse(args[++i]); break;
-                case "--net": isNet = true; break;
+                case "--net": updateUrl = args[++i]; break;
+                case "--reach":
+                    string r = args[++i];
+                    reach = r == "none" ? NetworkReachability.NotReachable : r == "data" ? NetworkReachability.ReachableViaCarrierDataNetwork : NetworkReachability.ReachableViaLocalAreaNetwork;
+                    break;
                 case "--script": script = args[++i]; break;
                 case "--cache": cache = args[++i]; break;
                 default:
-                    Console.Error.WriteLine("usage: player [--seconds N] [--net] [--script NAME] [--cache DIR]");
+                    Console.Error.WriteLine("usage: player [--seconds N] [--net URL] [--reach wifi|data|none] [--script NAME] [--cache DIR]");
                     return 2;
             }
         }
 
-        GameScene scene = GameScene.Build(cache, isNet, script);
+        GameScene scene = GameScene.Build(cache, updateUrl != null, script, updateUrl);
+        Application.internetReachability = reach;
         ConcurrentQueue<string> typed = new ConcurrentQueue<string>();
         Thread reader = new Thread(() =>
         {
@@ -42,6 +49,7 @@ public static class Program
         reader.Start();
 
         float[] shown = new float[scene.IntroPanels.Length];
+        string[] seen = { "", "" };
         const float frame = 1f / 30f;
         DateTime start = DateTime.UtcNow;
         for (int n = 1; ; n++)
@@ -50,10 +58,13 @@ public static class Program
             while (typed.TryDequeue(out line))
             {
                 if (line == "esc") Input.PressKey(KeyCode.Escape);
+                else if (line == "sure") GameScene.Click(scene.LoadAssets.TipBtnSure);
+                else if (line == "cancel") GameScene.Click(scene.LoadAssets.TipBtnCance);
                 else GameScene.Click(scene.SystemTip);
             }
             EngineHost.Frame(frame);
             ShowIntro(scene, shown);
+            ShowLoad(scene.LoadAssets, seen);
             Input.ReleaseKey(KeyCode.Escape);
             if (Application.quitRequested || Time.realtimeSinceStartup >= seconds) break;
             LuaTable loaded = LuaState.main == null ? null : LuaState.main["package.loaded"] as LuaTable;
@@ -62,6 +73,17 @@ public static class Program
             if (wait > TimeSpan.Zero) Thread.Sleep(wait);
         }
         return 0;
+    }
+
+    // What a person sees of the loading UI: its label and the tip box with its buttons.
+    private static void ShowLoad(UILoadAssets ui, string[] seen)
+    {
+        if (ui.MyText.text != seen[0]) Console.WriteLine("[load] " + (seen[0] = ui.MyText.text));
+        string tip = !ui.TipBox.activeSelf ? "" : ui.TxtITInfo.text
+            + (ui.TipBtnSure.activeSelf ? "  [sure: " + ui.TxtTipSure.text + "]" : "")
+            + (ui.TipBtnCance.activeSelf ? "  [cancel: " + ui.TxtTipCance.text + "]" : "");
+        if (tip != seen[1] && tip != "") Console.WriteLine("[tip] " + tip);
+        seen[1] = tip;
     }
 
     // What a person sees of the intro: a panel coming fully into view and leaving it.

@@ -14,6 +14,8 @@ public class Main : MonoBehaviour
     public bool IsNet = false;
     //入口脚本
     public string MainScript = "main";
+    //热更新检查结果的处理脚本
+    public string UpdateScript = "update";
 
     private LuaSvr _luaSvr;
     private bool _isStartAnim = false;
@@ -51,7 +53,31 @@ public class Main : MonoBehaviour
     {
         _isStartAnim = false;
         MyStartAnim.clear();
-        endLoadVar();
+        if (!IsNet)
+        {
+            endLoadVar();
+            return;
+        }
+        //检查版本, 结果交给脚本
+        try
+        {
+            //require 返回模块和加载信息两个值
+            object[] loaded = (object[])_luaSvr.luaState.getFunction("require").call(UpdateScript);
+            LuaFunction func = (LuaFunction)loaded[0];
+            _isLoadAssets = true;
+            MyLoadAssets.init(this);
+            MyLoadAssets.checkLoad(func);
+        }
+        catch (LuaException e)
+        {
+            Debug.LogError(e.Message);
+        }
+    }
+
+    //开始下载
+    public void startLoad()
+    {
+        MyLoadAssets.startLoad();
     }
 
     //加载结束,进入游戏

@@ -13,12 +13,16 @@ public sealed class GameRun : IDisposable
     private readonly StringWriter _out = new StringWriter();
     private readonly TextWriter _console = Console.Out;
 
-    public GameRun(bool isNet = false, string mainScript = "main")
+    /// <summary>A new scene; with updateUrl, Main's IsNet is on and the update URLs point there.</summary>
+    public GameRun(bool isNet = false, string mainScript = "main", string updateUrl = null, string cache = null)
     {
-        Cache = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
+        Cache = cache ?? Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
         Console.SetOut(_out);
-        Scene = GameScene.Build(Cache, isNet, mainScript);
+        Scene = GameScene.Build(Cache, isNet || updateUrl != null, mainScript, updateUrl);
     }
+
+    /// <summary>Frames take 10 ms of real time, for runs that wait on a server.</summary>
+    public bool Paced;
 
     public string Output { get { return _out.ToString(); } }
 
@@ -41,15 +45,18 @@ public sealed class GameRun : IDisposable
         {
             if (done()) return;
             Frames(1);
+            if (Paced) System.Threading.Thread.Sleep(10);
         }
         Assert.True(done(), "timed out; output:\n" + Output);
     }
+
+    public bool KeepCache;
 
     public void Dispose()
     {
         Console.SetOut(_console);
         CGameData.LocalVersion = -1;
         CGameData.MainGame = null;
-        if (Directory.Exists(Cache)) Directory.Delete(Cache, true);
+        if (!KeepCache && Directory.Exists(Cache)) Directory.Delete(Cache, true);
     }
 }
