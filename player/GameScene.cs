@@ -78,6 +78,9 @@ public class GameScene
         la.TipBtnCance.AddComponent<BoxCollider>();
         la.TxtTipCance = Child(la.TipBtnCance, "Label").AddComponent<UILabel>();
 
+        // TX SDK 的回调
+        new GameObject(UnityEngine.AndroidDevice.CallbackObject).AddComponent<TXSDKCallback>();
+
         GameObject main = new GameObject("Main");
         scene.Main = main.AddComponent<Main>();
         scene.Main.MyStartAnim = scene.StartAnim;
