@@ -1,4 +1,3 @@
-using wxb;
 
 
 /// <summary>

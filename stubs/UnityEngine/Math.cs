@@ -218,6 +218,11 @@ namespace UnityEngine
         public bool Contains(Vector2 p) { return p.x >= x && p.x < x + width && p.y >= y && p.y < y + height; }
     }
 
+    public struct Bounds
+    {
+        public Vector3 center, size;
+    }
+
     public static class Mathf
     {
         public const float PI = (float)Math.PI;

@@ -23,6 +23,12 @@ namespace UnityEngine
         internal Coroutine(MonoBehaviour owner, IEnumerator routine) { this.owner = owner; stack.Push(routine); }
     }
 
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class AddComponentMenu : Attribute
+    {
+        public AddComponentMenu(string menuName) { }
+    }
+
     public class MonoBehaviour : Behaviour
     {
         internal bool awoken, started;

@@ -61,6 +61,10 @@ namespace UnityEngine
         public static T CreateInstance<T>() where T : ScriptableObject, new() { return new T(); }
     }
 
+    public class TextAsset : Object { }
+
+    public class AudioClip : Object { }
+
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();

@@ -23,6 +23,10 @@ namespace UnityEngine
         public virtual int height { get; set; }
     }
 
+    public enum FilterMode { Point = 0, Bilinear = 1, Trilinear = 2 }
+
+    public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
+
     public class Texture2D : Texture
     {
         public byte[] data = new byte[0];
@@ -139,6 +143,15 @@ namespace UnityEngine
     public class Collider : Component
     {
         public bool enabled = true;
+    }
+
+    public class PhysicMaterial : Object { }
+
+    public class PhysicsMaterial2D : Object { }
+
+    public struct LayerMask
+    {
+        public int value;
     }
 
     public class BoxCollider : Collider

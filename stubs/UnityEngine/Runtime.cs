@@ -13,6 +13,16 @@ namespace UnityEngine
 
     public enum KeyCode { None = 0, Backspace = 8, Return = 13, Escape = 27, Space = 32, A = 97, D = 100, S = 115, W = 119, LeftShift = 304, Mouse0 = 323 }
 
+    public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
+
+    public struct Touch
+    {
+        public int fingerId;
+        public Vector2 position, deltaPosition;
+        public float deltaTime;
+        public TouchPhase phase;
+    }
+
     public static class Time
     {
         public static float deltaTime { get; private set; }

@@ -1,0 +1,80 @@
+namespace SLua
+{
+    // Registers the 2D Toolkit bindings.
+    [LuaBinder(3)]
+    public class BindTk2d
+    {
+        public static System.Action<System.IntPtr>[] GetBindList()
+        {
+            // Lua_tk2dSpriteGeomGen is left out: it is not in the build (see Game.csproj).
+            System.Action<System.IntPtr>[] list = {
+                global::Lua_tk2dBatchedSprite_Flags.reg,
+                global::Lua_tk2dBatchedSprite_Type.reg,
+                global::Lua_tk2dButton.reg,
+                global::Lua_tk2dCamera.reg,
+                global::Lua_tk2dCameraAnchor.reg,
+                global::Lua_tk2dClippedSprite.reg,
+                global::Lua_tk2dCollider2DData.reg,
+                global::Lua_tk2dEditorSpriteDataUnloader.reg,
+                global::Lua_tk2dFontKerning.reg,
+                global::Lua_tk2dLinkedSpriteCollection.reg,
+                global::Lua_tk2dPixelPerfectHelper.reg,
+                global::Lua_tk2dResource.reg,
+                global::Lua_tk2dResourceTocEntry.reg,
+                global::Lua_tk2dRuntime_TileMap_Layer.reg,
+                global::Lua_tk2dRuntime_TileMap_LayerInfo.reg,
+                global::Lua_tk2dRuntime_TileMap_LayerSprites.reg,
+                global::Lua_tk2dRuntime_TileMap_RenderMeshBuilder.reg,
+                global::Lua_tk2dRuntime_TileMap_SpriteChannel.reg,
+                global::Lua_tk2dSpriteAttachPoint.reg,
+                global::Lua_tk2dSpriteCollection.reg,
+                global::Lua_tk2dSpriteCollectionData.reg,
+                global::Lua_tk2dSpriteCollectionDefault.reg,
+                global::Lua_tk2dSpriteCollectionDefinition.reg,
+                global::Lua_tk2dSpriteCollectionDefinition_Anchor.reg,
+                global::Lua_tk2dSpriteCollectionDefinition_ColliderColor.reg,
+                global::Lua_tk2dSpriteCollectionDefinition_ColliderData.reg,
+                global::Lua_tk2dSpriteCollectionDefinition_ColliderData_Type.reg,
+                global::Lua_tk2dSpriteCollectionDefinition_ColliderType.reg,
+                global::Lua_tk2dSpriteCollectionDefinition_DiceFilter.reg,
+                global::Lua_tk2dSpriteCollectionDefinition_Pad.reg,
+                global::Lua_tk2dSpriteCollectionDefinition_PolygonColliderCap.reg,
+                global::Lua_tk2dSpriteCollectionDefinition_Source.reg,
+                global::Lua_tk2dSpriteColliderDefinition.reg,
+                global::Lua_tk2dSpriteColliderDefinition_Type.reg,
+                global::Lua_tk2dSpriteColliderIsland.reg,
+                global::Lua_tk2dSpriteDefinition.reg,
+                global::Lua_tk2dSpriteSheetSource.reg,
+                global::Lua_tk2dSpriteSheetSource_Anchor.reg,
+                global::Lua_tk2dSpriteSheetSource_SplitMethod.reg,
+                global::Lua_tk2dStaticSpriteBatcher.reg,
+                global::Lua_tk2dStaticSpriteBatcher_Flags.reg,
+                global::Lua_tk2dSystem.reg,
+                global::Lua_tk2dTextGeomGen.reg,
+                global::Lua_tk2dTextGeomGen_GeomData.reg,
+                global::Lua_tk2dTileMap.reg,
+                global::Lua_tk2dTileMapData.reg,
+                global::Lua_tk2dTileMapData_ColorMode.reg,
+                global::Lua_tk2dTileMapData_SortMethod.reg,
+                global::Lua_tk2dTileMapData_TileType.reg,
+                global::Lua_tk2dTileMap_BuildFlags.reg,
+                global::Lua_tk2dTileMap_TilemapPrefabInstance.reg,
+                global::Lua_tk2dUIDropDownMenu.reg,
+                global::Lua_tk2dUIHoverItem.reg,
+                global::Lua_tk2dUIItem.reg,
+                global::Lua_tk2dUILayoutItem.reg,
+                global::Lua_tk2dUIManager.reg,
+                global::Lua_tk2dUIMask.reg,
+                global::Lua_tk2dUIMultiStateToggleButton.reg,
+                global::Lua_tk2dUITextInput.reg,
+                global::Lua_tk2dUITime.reg,
+                global::Lua_tk2dUIToggleButton.reg,
+                global::Lua_tk2dUIToggleButtonGroup.reg,
+                global::Lua_tk2dUIToggleControl.reg,
+                global::Lua_tk2dUITouch.reg,
+                global::Lua_tk2dUITweenItem.reg,
+            };
+            return list;
+        }
+    }
+}
