@@ -6,7 +6,6 @@ namespace SLua
     {
         public static System.Action<System.IntPtr>[] GetBindList()
         {
-            // Lua_tk2dSpriteGeomGen is left out: it is not in the build (see Game.csproj).
             System.Action<System.IntPtr>[] list = {
                 global::Lua_tk2dBatchedSprite_Flags.reg,
                 global::Lua_tk2dBatchedSprite_Type.reg,
@@ -50,6 +49,7 @@ namespace SLua
                 global::Lua_tk2dStaticSpriteBatcher.reg,
                 global::Lua_tk2dStaticSpriteBatcher_Flags.reg,
                 global::Lua_tk2dSystem.reg,
+                global::Lua_tk2dSpriteGeomGen.reg,
                 global::Lua_tk2dTextGeomGen.reg,
                 global::Lua_tk2dTextGeomGen_GeomData.reg,
                 global::Lua_tk2dTileMap.reg,
