@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using SLua;
+using MySqlConnector;
 
 /// <summary>
 /// Exposed to Lua by SLua; every member here is reachable from scripts.
@@ -28,11 +29,12 @@ public static class TemplateData
 		public string role_sign;
 	}
 	/// <summary>
-	/// Returns an empty array on every call; no query runs.
+	/// Each role with the sign of the art role it uses.
 	/// </summary>
 	public static RoleUseArt[] GetRoleUseArt()
 	{
 		List<RoleUseArt> lists = new List<RoleUseArt>();
+		lists.AddRange (Db.Query<RoleUseArt> ("select ar.sign as art_role_sign, r.id as role_id, r.sign as role_sign from role r join art_role ar on r.art_role_id = ar.id"));
 
 		return lists.ToArray();
 	}
@@ -54,6 +56,7 @@ public static class TemplateData
 	public static ArtRoleType[] GetArtRoleTypeList()
 	{
 		List<ArtRoleType> lists = new List<ArtRoleType>();
+		lists.AddRange (Db.Query<ArtRoleType> ("select id, sign, name from art_role_type"));
 
 		return lists.ToArray();
 	}
@@ -116,6 +119,12 @@ public static class TemplateData
 	public static ArtRole[] GetArtRoleList()
 	{		
 		List<ArtRole> lists = new List<ArtRole>();
+		// The parts are art ids; a part with no art row comes back as null.
+		lists.AddRange (Db.Query<ArtRole> ("select ar.sign, rt.sign as art_role_type_sign, ar.name, bo.sign as body, he.sign as head, ha.sign as hair,\n" +
+		                                   "\t\t\tba.sign as back, we.sign as weapon, an.sign as animator, ar.base_size from art_role ar\n" +
+		                                   "\t\t\tleft join art_role_type rt on ar.art_role_type_id = rt.id\n" +
+		                                   "\t\t\tleft join art bo on ar.body = bo.id left join art he on ar.head = he.id left join art ha on ar.hair = ha.id\n" +
+		                                   "\t\t\tleft join art ba on ar.back = ba.id left join art we on ar.weapon = we.id left join art an on ar.animator = an.id"));
 
 		return lists.ToArray();
 	}
@@ -125,7 +134,7 @@ public static class TemplateData
 	/// <returns></returns>
 	public static int AddArtRole(string art_role_type_sign ,string sign, string name, string body, string head, string hair, string back, string weapon, string animator, float base_size = 1)
 	{
-		// Signs are turned into ids before the insert; the lookup helpers shown all return 0.
+		// Signs are turned into ids before the insert; a sign that names no row gives 0.
 		int art_role_type_id = GetArtRoleTypeIdBySign (art_role_type_sign);
 
 		// Ids and base_size are concatenated without quotes, while sign and name go through Escape
@@ -155,6 +164,8 @@ public static class TemplateData
 	public static Art[] GetArtList(int type)
 	{
 		List<Art> lists = new List<Art> ();
+		lists.AddRange (Db.Query<Art> ("select id, art_type_id, sign, name, path as url from art where art_type_id = @art_type_id",
+		                               new MySqlParameter ("@art_type_id", type)));
 		
 		return lists.ToArray();
 	}
@@ -180,6 +191,13 @@ public static class TemplateData
 	public static ArtWeapon[] GetWeaponList()
 	{		
 		List<ArtWeapon> lists = new List<ArtWeapon>();
+		// A weapon is a top-level art row; its hand rows have its id as parent_id and its sign with RHand or LHand after it.
+		lists.AddRange (Db.Query<ArtWeapon> ("select w.id, w.art_type_id, w.sign, w.name, r.path as rhand, l.path as lhand from art w\n" +
+		                                     "\t\t\tleft join art r on r.parent_id = w.id and r.sign = concat(w.sign, @rhand)\n" +
+		                                     "\t\t\tleft join art l on l.parent_id = w.id and l.sign = concat(w.sign, @lhand)\n" +
+		                                     "\t\t\twhere w.art_type_id = @art_type_id and w.parent_id = 0",
+		                                     new MySqlParameter ("@rhand", "RHand"), new MySqlParameter ("@lhand", "LHand"),
+		                                     new MySqlParameter ("@art_type_id", ArtTypeWeapon)));
 
 		return lists.ToArray();
 	}
@@ -202,6 +220,7 @@ public static class TemplateData
 	public static ArtAnimator[] GetArtAnimatorList()
 	{	
 		List<ArtAnimator> lists = new List<ArtAnimator>();
+		lists.AddRange (Db.Query<ArtAnimator> ("select a.sign as animator_sign, aa.name as sign, aa.speed, aa.animator_time from art_animator aa join art a on aa.animator_id = a.id"));
 
 		return lists.ToArray();
 	}
@@ -233,6 +252,10 @@ public static class TemplateData
 	public static ArtAnimatorEffect[] GetArtAnimatorEffectList()
 	{
 		List<ArtAnimatorEffect> lists = new List<ArtAnimatorEffect>();
+		lists.AddRange (Db.Query<ArtAnimatorEffect> ("select ar.sign as art_role_sign, aa.name as animator_sign, e.action_time, pe.sign as play_effect,\n" +
+		                                             "\t\t\te.play_time, e.add_box, e.diff, e.self_sound, e.add_box_mid from art_animator_effect e\n" +
+		                                             "\t\t\tjoin art_role ar on e.art_role_id = ar.id join art_animator aa on e.art_animator_id = aa.id\n" +
+		                                             "\t\t\tleft join art pe on e.play_effect = pe.id"));
 
 		return lists.ToArray();
 	}
@@ -323,7 +346,18 @@ public static class TemplateData
 	public static int AddArtAnimatorEffect(string art_role_sign, string art_animator_sign, string effect_sign, float action_time
 	                                       , float play_time, int add_box, string diff, string self_sound, int add_box_mid)
 	{
-		// No insert runs here, so this returns whatever GetInsertId gives for the last statement.
+		int art_role_id = GetArtRoleIdBySign (art_role_sign);
+		// An action name is unique only within one animator, so it is looked up under the role's animator.
+		int animator_id = Convert.ToInt32 (Db.Scalar ("select animator from art_role where id = @id", new MySqlParameter ("@id", art_role_id)));
+		int art_animator_id = GetArtAnimatorIdBySign (animator_id, art_animator_sign);
+
+		// action_time is stored as the double of the float, so DelArtAnimatorEffect can match it.
+		Db.Execute ("insert into art_animator_effect(id, art_role_id, art_animator_id, action_time, play_effect, play_time, add_box, diff, self_sound, add_box_mid)\n" +
+		            "\t\t\tvalues(0, @art_role_id, @art_animator_id, @action_time, @play_effect, @play_time, @add_box, @diff, @self_sound, @add_box_mid)",
+		            new MySqlParameter ("@art_role_id", art_role_id), new MySqlParameter ("@art_animator_id", art_animator_id),
+		            new MySqlParameter ("@action_time", (double)action_time), new MySqlParameter ("@play_effect", GetArtIdBySign (effect_sign)),
+		            new MySqlParameter ("@play_time", play_time), new MySqlParameter ("@add_box", add_box), new MySqlParameter ("@diff", diff),
+		            new MySqlParameter ("@self_sound", self_sound), new MySqlParameter ("@add_box_mid", add_box_mid));
 		return Db.GetInsertId ();
 	}
 
@@ -334,6 +368,10 @@ public static class TemplateData
 	public static ArtRoleTypePart[] GetArtRoleTypePartList(string sign)
 	{
 		List<ArtRoleTypePart> lists = new List<ArtRoleTypePart>();
+		lists.AddRange (Db.Query<ArtRoleTypePart> ("select a.sign as art_sign, t.sign as art_type_sign, rt.sign as art_role_type_sign from art_role_type_part p\n" +
+		                                           "\t\t\tjoin art a on p.art_id = a.id left join art_type t on a.art_type_id = t.id\n" +
+		                                           "\t\t\tjoin art_role_type rt on p.art_role_type_id = rt.id where rt.sign = @sign",
+		                                           new MySqlParameter ("@sign", sign)));
 
 		return lists.ToArray();
 	}
@@ -400,7 +438,11 @@ public static class TemplateData
 	/// </summary>
 	public static void DelArtAnimatorEffect(string art_role_sign, string art_animator_sign, string effect_sign, float action_time)
 	{
-		
+		Db.Execute ("delete e.* from art_animator_effect e, art_role ar, art_animator aa\n" +
+		            "\t\t\twhere e.art_role_id = ar.id and e.art_animator_id = aa.id and ar.sign = @art_role_sign and aa.name = @art_animator_sign\n" +
+		            "\t\t\tand e.play_effect = @play_effect and e.action_time = @action_time",
+		            new MySqlParameter ("@art_role_sign", art_role_sign), new MySqlParameter ("@art_animator_sign", art_animator_sign),
+		            new MySqlParameter ("@play_effect", GetArtIdBySign (effect_sign)), new MySqlParameter ("@action_time", (double)action_time));
 	}
 
 	/// <summary>
@@ -439,7 +481,17 @@ public static class TemplateData
 	}
 	public static void UpdateWeapon(string art_sign, string new_art_sign, string name, string r_hand, string l_hand)
 	{
-		
+		int weapon_id = GetArtIdBySign (art_sign);
+
+		Db.Execute ("update art set sign = @sign, name = @name where id = @id",
+		            new MySqlParameter ("@sign", new_art_sign), new MySqlParameter ("@name", name), new MySqlParameter ("@id", weapon_id));
+		// The hand rows keep the signs and names AddWeapon gives them.
+		Db.Execute ("update art set sign = @sign, name = @name, path = @path where parent_id = @id and sign = @old_sign",
+		            new MySqlParameter ("@sign", new_art_sign + "RHand"), new MySqlParameter ("@name", name + "右"), new MySqlParameter ("@path", r_hand),
+		            new MySqlParameter ("@id", weapon_id), new MySqlParameter ("@old_sign", art_sign + "RHand"));
+		Db.Execute ("update art set sign = @sign, name = @name, path = @path where parent_id = @id and sign = @old_sign",
+		            new MySqlParameter ("@sign", new_art_sign + "LHand"), new MySqlParameter ("@name", name + "左"), new MySqlParameter ("@path", l_hand),
+		            new MySqlParameter ("@id", weapon_id), new MySqlParameter ("@old_sign", art_sign + "LHand"));
 	}
 
 	public static void UpdateArtAnimator(string animator_sign, string sign,string new_sign, float speed, double animator_time)
@@ -477,6 +529,7 @@ public static class TemplateData
 	public static StuntTemplate[] GetStuntTemplateList()
 	{
 		List<StuntTemplate> lists = new List<StuntTemplate>();
+		lists.AddRange (Db.Query<StuntTemplate> ("select name, info from stunt_template"));
 
 		return lists.ToArray();
 	}
@@ -510,6 +563,8 @@ public static class TemplateData
 	public static RoleStunt[] GetRoleStuntList()
 	{
 		List<RoleStunt> lists = new List<RoleStunt>();
+		lists.AddRange (Db.Query<RoleStunt> ("select r.sign as role_sign, s.sign as stunt_sign, s.stunt_type as StuntType, s.name as Name, s.atk_type as ATKType\n" +
+		                                     "\t\t\tfrom role_stunt rs join role r on rs.role_id = r.id join stunt s on rs.stunt_id = s.id"));
 		
 		return lists.ToArray();
 	}
@@ -569,6 +624,12 @@ public static class TemplateData
 	public static StuntData[] GetStuntDataList()
 	{
 		List<StuntData> lists = new List<StuntData>();
+		// DefaultStunt is the name of the data's template.
+		lists.AddRange (Db.Query<StuntData> ("select s.sign as stunt_sign, s.action_name, d.action_time as ActionTime, t.name as DefaultStunt, d.damege_type as DamegeType,\n" +
+		                                     "\t\t\td.play_effect as PlayEffect, d.play_diff_point as PlayDiffPoint, d.play_add_box as PlayAddBox, d.play_sound as PlaySound,\n" +
+		                                     "\t\t\td.hit_effect as HitEffect, d.hit_diff_point as HitDiffPoint, d.hit_add_box as HitAddBox, d.hit_sound as HitSound,\n" +
+		                                     "\t\t\td.attack_round, d.power as Power, d.value as Value from stunt_data d\n" +
+		                                     "\t\t\tjoin stunt s on d.stunt_id = s.id join stunt_template t on d.stunt_template_id = t.id"));
 		
 		return lists.ToArray();
 	}
@@ -598,6 +659,7 @@ public static class TemplateData
 	public static Buff[] GetBuffList()
 	{
 		List<Buff> lists = new List<Buff>();
+		lists.AddRange (Db.Query<Buff> ("select sign, name, fire_type from buff"));
 		
 		return lists.ToArray();
 	}
@@ -652,6 +714,12 @@ public static class TemplateData
 	public static StuntBuff[] GetStuntBuffList()
 	{	
 		List<StuntBuff> lists = new List<StuntBuff>();
+		// FireType is the buff's own trigger type.
+		lists.AddRange (Db.Query<StuntBuff> ("select sb.id, s.sign as stunt_sign, b.sign as BuffSign, sb.add_type as AddType, sb.add_ratio as AddRatio,\n" +
+		                                     "\t\t\tsb.buff_type as BuffType, b.fire_type as FireType, sb.is_can_clear as IsCanClear, sb.power as Power,\n" +
+		                                     "\t\t\tsb.value1 as Value1, sb.value2 as Value2, sb.value3 as Value3, sb.value4 as Value4, sb.play_effect as PlayEffect,\n" +
+		                                     "\t\t\tsb.play_diff_point as PlayDiffPoint, sb.play_add_box as PlayAddBox, sb.user_target as UserTarget from stunt_buff sb\n" +
+		                                     "\t\t\tjoin stunt s on sb.stunt_id = s.id join buff b on sb.buff_id = b.id"));
 		
 		return lists.ToArray();
 	}
@@ -659,31 +727,32 @@ public static class TemplateData
 	//*******************工具方法**************************
 	private static int GetArtIdBySign(string sign)
 	{
-		return 0;
+		return Convert.ToInt32 (Db.Scalar ("select id from art where sign = @sign", new MySqlParameter ("@sign", sign)));
 	}
 	private static int GetArtRoleTypeIdBySign(string sign)
 	{
-		return 0;
+		return Convert.ToInt32 (Db.Scalar ("select id from art_role_type where sign = @sign", new MySqlParameter ("@sign", sign)));
 	}
 	private static int GetArtRoleIdBySign(string sign)
 	{
-		return 0;
+		return Convert.ToInt32 (Db.Scalar ("select id from art_role where sign = @sign", new MySqlParameter ("@sign", sign)));
 	}
 	private static string GetArtSignById(int id)
 	{
-		return string.Empty;
+		return Convert.ToString (Db.Scalar ("select sign from art where id = @id", new MySqlParameter ("@id", id)));
 	}
 	private static int GetArtAnimatorIdBySign(int animator_id, string art_animator_sign)
 	{
-		return 0;
+		return Convert.ToInt32 (Db.Scalar ("select id from art_animator where animator_id = @animator_id and name = @name",
+		                                   new MySqlParameter ("@animator_id", animator_id), new MySqlParameter ("@name", art_animator_sign)));
 	} 
 	private static int GetStuntTemplateIdBySign(string name)
 	{
-		return 0;
+		return Convert.ToInt32 (Db.Scalar ("select id from stunt_template where name = @name", new MySqlParameter ("@name", name)));
 	}
 	private static int GetStuntIdBySign(string sign)
 	{
-		return 0;
+		return Convert.ToInt32 (Db.Scalar ("select id from stunt where sign = @sign", new MySqlParameter ("@sign", sign)));
 	}
 	/// <summary>
 	/// Doubles backslashes and quotes to fit MySQL string literals; null becomes an empty string.
