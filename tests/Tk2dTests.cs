@@ -9,7 +9,7 @@ public class Tk2dTests
         using (GameRun run = new GameRun())
         {
             run.Frames(1);
-            Assert.Equal(65, SLua.BindTk2d.GetBindList().Length);
+            Assert.Equal(66, SLua.BindTk2d.GetBindList().Length);
             tk2dUITextInput input = new GameObject("Input").AddComponent<tk2dUITextInput>();
             tk2dSpriteCollection collection = new GameObject("Collection").AddComponent<tk2dSpriteCollection>();
 
@@ -20,7 +20,7 @@ public class Tk2dTests
                     'tk2dRuntime.TileMap.LayerSprites', 'tk2dRuntime.TileMap.RenderMeshBuilder', 'tk2dRuntime.TileMap.SpriteChannel',
                     'tk2dSpriteAttachPoint', 'tk2dSpriteCollection', 'tk2dSpriteCollectionData', 'tk2dSpriteCollectionDefault',
                     'tk2dSpriteCollectionDefinition', 'tk2dSpriteCollectionDefinition.ColliderData', 'tk2dSpriteColliderDefinition',
-                    'tk2dSpriteColliderIsland', 'tk2dSpriteDefinition', 'tk2dSpriteSheetSource', 'tk2dStaticSpriteBatcher',
+                    'tk2dSpriteColliderIsland', 'tk2dSpriteDefinition', 'tk2dSpriteGeomGen', 'tk2dSpriteSheetSource', 'tk2dStaticSpriteBatcher',
                     'tk2dSystem', 'tk2dTextGeomGen', 'tk2dTextGeomGen.GeomData', 'tk2dTileMap', 'tk2dTileMapData',
                     'tk2dTileMap.TilemapPrefabInstance', 'tk2dUIDropDownMenu', 'tk2dUIHoverItem', 'tk2dUIItem', 'tk2dUILayoutItem',
                     'tk2dUIManager', 'tk2dUIMask', 'tk2dUIMultiStateToggleButton', 'tk2dUITextInput', 'tk2dUITime',
