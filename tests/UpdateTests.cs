@@ -79,7 +79,7 @@ public class UpdateTests : IDisposable
         using (GameRun run = Start())
         {
             run.Until(() => run.Output.Contains("main: downloaded 3"), 30f);
-            Assert.Single(run.Output.Split('\n').Where(line => line.StartsWith("update server: /file/") && line.Contains("/main.txt")));
+            Assert.Single(run.Output.Split('\n'), line => line.StartsWith("update server: /file/") && line.Contains("/main.txt"));
             Assert.False(File.Exists(Cached(run, "extra.txt")));
             Assert.Equal("3|assets/streamingassets/main.txt,3", File.ReadAllText(Path.Combine(run.Cache, "version.txt")));
         }

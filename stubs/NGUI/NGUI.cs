@@ -65,3 +65,64 @@ public class UIEventListener : MonoBehaviour
         return listener;
     }
 }
+
+public static class NGUITools
+{
+    public static void SetActive(GameObject go, bool state)
+    {
+        if (go != null) go.SetActive(state);
+    }
+}
+
+public class EventDelegate
+{
+    public delegate void Callback();
+
+    private readonly Callback _callback;
+
+    public EventDelegate(Callback callback) { _callback = callback; }
+
+    public static EventDelegate Add(System.Collections.Generic.List<EventDelegate> list, Callback callback)
+    {
+        EventDelegate del = new EventDelegate(callback);
+        list.Add(del);
+        return del;
+    }
+
+    public static void Execute(System.Collections.Generic.List<EventDelegate> list)
+    {
+        foreach (EventDelegate del in list.ToArray()) del._callback();
+    }
+}
+
+/// <summary>A popup list: setting value selects an item and runs onChange with current set to the list.</summary>
+public class UIPopupList : UIWidget
+{
+    public static UIPopupList current;
+    public System.Collections.Generic.List<string> items = new System.Collections.Generic.List<string>();
+    public System.Collections.Generic.List<EventDelegate> onChange = new System.Collections.Generic.List<EventDelegate>();
+    private string _value;
+
+    public string value
+    {
+        get { return _value; }
+        set
+        {
+            if (_value == value) return;
+            _value = value;
+            UIPopupList before = current;
+            current = this;
+            EventDelegate.Execute(onChange);
+            current = before;
+        }
+    }
+
+    public void Clear() { items.Clear(); }
+}
+
+/// <summary>The localization's languages: the host sets the known ones.</summary>
+public static class Localization
+{
+    public static string[] knownLanguages = { "English", "Chinese" };
+    public static string language = "English";
+}

@@ -47,7 +47,9 @@ namespace UnityEngine
             RunInvokes();
             RunCoroutines();
             Behaviours(b => b.started, b => Call(b, "LateUpdate"));
+            GUI.BeginFrame();
             Behaviours(b => b.started, b => Call(b, "OnGUI"));
+            GUI.EndFrame();
             RunDestroys();
             Input.EndFrame();
         }
@@ -123,7 +125,7 @@ namespace UnityEngine
             {
                 if (i.at > Time.time) continue;
                 _invokes.Remove(i);
-                if (i.target == null || !i.target.gameObject.activeInHierarchy) continue;
+                if (i.target == null) continue;
                 MethodInfo m = FindMethod(i.target.GetType(), i.method, 0);
                 if (m != null) Invoke(i.target, m, new object[0]);
             }

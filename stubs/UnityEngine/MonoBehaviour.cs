@@ -29,6 +29,14 @@ namespace UnityEngine
         public AddComponentMenu(string menuName) { }
     }
 
+    /// <summary>AddComponent adds the required component first when the object lacks it.</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class RequireComponent : Attribute
+    {
+        public readonly Type type;
+        public RequireComponent(Type type) { this.type = type; }
+    }
+
     public class MonoBehaviour : Behaviour
     {
         internal bool awoken, started;

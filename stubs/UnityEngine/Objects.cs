@@ -105,6 +105,8 @@ namespace UnityEngine
 
         public Component AddComponent(Type type)
         {
+            foreach (RequireComponent r in type.GetCustomAttributes(typeof(RequireComponent), true))
+                if (GetComponent(r.type) == null) AddComponent(r.type);
             Component c = (Component)Activator.CreateInstance(type, true);
             Attach(c);
             return c;
