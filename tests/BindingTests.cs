@@ -1,16 +1,10 @@
+using static GameRun;
 using System.Collections;
 using UnityEngine;
 using Xunit;
 
 public class BindingTests
 {
-    private static GameObject Node(string name, Transform parent)
-    {
-        GameObject go = new GameObject(name);
-        if (parent != null) go.transform.SetParent(parent, false);
-        return go;
-    }
-
     [Fact]
     public void EveryTypeThatBindCustomListsIsThereForScripts()
     {

@@ -1,3 +1,4 @@
+using static GameRun;
 using System;
 using System.IO;
 using System.Linq;
@@ -10,13 +11,6 @@ using Xunit;
 
 public class ComponentTests
 {
-    private static GameObject Node(string name, Transform parent = null)
-    {
-        GameObject go = new GameObject(name);
-        if (parent != null) go.transform.SetParent(parent, false);
-        return go;
-    }
-
     [Fact]
     public void DelayDestroyAfterTimeAndTankProjectileKeepTheirTimes()
     {

@@ -26,6 +26,14 @@ public sealed class GameRun : IDisposable
 
     public string Output { get { return _out.ToString(); } }
 
+    /// <summary>A new GameObject, under parent when one is given.</summary>
+    public static GameObject Node(string name, Transform parent = null)
+    {
+        GameObject go = new GameObject(name);
+        if (parent != null) go.transform.SetParent(parent, false);
+        return go;
+    }
+
     /// <summary>Runs a chunk in the game's Lua state, with the given globals set first.</summary>
     public object Lua(string code, params object[] globals)
     {

@@ -1,3 +1,4 @@
+using static GameRun;
 using System.Collections;
 using System.Text.RegularExpressions;
 using UnityEngine;
@@ -5,13 +6,6 @@ using Xunit;
 
 public class LuaUITests
 {
-    private static GameObject Node(string name, Transform parent)
-    {
-        GameObject go = new GameObject(name);
-        if (parent != null) go.transform.SetParent(parent, false);
-        return go;
-    }
-
     [Fact]
     public void LuaUIFindsItsChildrenBySignAndCachesTheirComponents()
     {
