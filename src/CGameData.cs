@@ -84,6 +84,7 @@ public class CGameData : MonoBehaviour {
         {
             return;
         }
+        Debug.Log(info);
     }
 
 

@@ -44,18 +44,20 @@ public class Compress
         ZipEntry entry;
         while ((entry = s.GetNextEntry()) != null)
         {
-            string directoryName = getDirUrl(entry.Name);
-            // Plain concatenation: dir must already end with a separator, otherwise the entry
-            // lands beside dir rather than inside it.
-            string path = dir + entry.Name;
+            string directoryName = Path.GetDirectoryName(entry.Name);
+            string path = Path.Combine(dir, entry.Name);
             // Entries whose resolved full path falls outside the target directory are skipped, so
             // a name containing ".." cannot write elsewhere.
             if (!IsUnderDir(dir, path))
             {
                 continue;
             }
-            // File.Create needs the entry's parent folders to exist; only dir itself is created
-            // above, so nested entries depend on those folders already being there.
+            // The entry's folders are created first; a folder entry makes only its folder.
+            Directory.CreateDirectory(Path.Combine(dir, directoryName));
+            if (entry.IsDirectory)
+            {
+                continue;
+            }
             FileStream streamWriter = File.Create(path);
             int size = 2048;
             byte[] data = new byte[2048];
@@ -97,9 +99,7 @@ public class Compress
 
     private static bool IsUnderDir(string dir, string path)
     {
-        // Appending "_" and taking the directory name yields dir's own full path whether or not
-        // dir ends with a separator.
-        string baseDir = Path.GetDirectoryName(Path.GetFullPath(dir + "_"));
+        string baseDir = Path.GetFullPath(dir);
         if (!baseDir.EndsWith(Path.DirectorySeparatorChar.ToString()))
         {
             baseDir += Path.DirectorySeparatorChar;

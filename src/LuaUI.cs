@@ -219,7 +219,7 @@ public class LuaUI : MonoBehaviour
             case "UILabel":
                 _fileLabel = this._myGameObj.GetComponent<UILabel>();
                 component = _fileLabel;
-                if (this.IsStaticFile)
+                if (this.IsStaticFile && _fileLabel != null)
                 {
                     // Only the first text seen is kept as the reference value.
                     if (_oldString == string.Empty)
@@ -230,7 +230,7 @@ public class LuaUI : MonoBehaviour
                 break;
             case "UISprite":
                 this._mySprite = this._myGameObj.GetComponent<UISprite>();
-                if (this._mySprite.atlas)
+                if (this._mySprite != null && this._mySprite.atlas)
                 {
                     this._atlasName = this._mySprite.atlas.name;
                 }
@@ -354,30 +354,15 @@ public class LuaUI : MonoBehaviour
     }
 
     /// <summary>
-    /// Shares the panel cache with getMyPanels and returns the same panel/depth pairs, not labels.
+    /// The UI's labels, inactive ones included; built once and cached.
     /// </summary>
     public ArrayList getMyLabels()
     {
-        if (this._myPanels == null)
+        if (this._allLabel == null)
         {
-            this._myPanels = new ArrayList();
-
-            UIPanel[] panels = this.MyTransform.GetComponentsInChildren<UIPanel>(true);
-            for (int i = 0, len = panels.Length; i < len; i++)
-            {
-                UIPanel panel = panels[i];
-                int depth = panel.depth;
-                if (depth > 10)
-                {
-                    Debug.Log("ERROR UI:" + this.MySign + " DEPTH > 10 :" + panel.gameObject.name );
-                }
-               
-                _myPanels.Add(panel);
-                _myPanels.Add(depth);
-            }
+            this._allLabel = this.MyTransform.GetComponentsInChildren<UILabel>(true);
         }
-        return this._myPanels;
-
+        return new ArrayList(this._allLabel);
     }
 
     public void setPanel(string name)

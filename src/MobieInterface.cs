@@ -63,25 +63,23 @@ public class MobieInterface{
     /// <returns></returns>
     static int GetSignalLevel(int value)
     {
-        // Values exactly on a boundary such as -85, -95, -105 or -115 match no band and fall
-        // through to -1.
         if (value > -85)
         {
             return 5; //最好的信号
         }
-        if (value < -85 && value > -95)
+        if (value <= -85 && value > -95)
         {
             return 4;//比较好的信号
         }
-        if (value < -95 && value > -105)
+        if (value <= -95 && value > -105)
         {
             return 3;  //中等的信号
         }
-        if (value < -105 && value > -115)
+        if (value <= -105 && value > -115)
         {
             return 2;  //比较差的信号
         }
-        if (value < -115 && value > -140)
+        if (value <= -115 && value > -140)
         {
             return 1;  //最差的信号
         }

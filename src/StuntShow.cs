@@ -107,7 +107,7 @@ public class StuntShow : MonoBehaviour {
 
 			if(batchTime <= 0.0f)
 			{
-				showEffect(tmpAnim, diffPoint);
+				if(tmpAnim != null) showEffect(tmpAnim, diffPoint);
 			}
 			else
 			{
@@ -138,7 +138,7 @@ public class StuntShow : MonoBehaviour {
 			{
 				GameObject createObj = (GameObject) gobj["obj"];
 				Vector2 dpoint = (Vector2) gobj["diffPoint"];
-				// Only the delayed path skips empty prefab slots.
+				// Empty prefab slots are skipped, as on the undelayed path.
 				if(createObj != null)
 				{
 					showEffect(createObj, dpoint);

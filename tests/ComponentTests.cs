@@ -96,9 +96,9 @@ public class ComponentTests
             StuntShowAction slash = hero.AddComponent<StuntShowAction>();
             slash.actionName = "Slash";
             slash.MyActionClip = new AnimationClip { name = "slash" };
-            slash.MyAnim = new[] { fire, fire };
-            slash.MyAnimTime = new[] { 0f, 0.5f };
-            slash.EffectPoint = new[] { new Vector2(1, 2), new Vector2(3, 0) };
+            slash.MyAnim = new[] { null, fire, fire };
+            slash.MyAnimTime = new[] { 0f, 0f, 0.5f };
+            slash.EffectPoint = new[] { Vector2.zero, new Vector2(1, 2), new Vector2(3, 0) };
             StuntShowAction block = hero.AddComponent<StuntShowAction>();
             block.actionName = "Block";
             block.MyActionClip = new AnimationClip { name = "block" };
@@ -212,8 +212,10 @@ public class ComponentTests
     public void CompressZipsAFolderAndUnzipsItInsideTheTargetOnly()
     {
         string root = Path.Combine(Path.GetTempPath(), "zip-test-" + Guid.NewGuid().ToString("N"));
-        string source = Path.Combine(root, "source"), target = Path.Combine(root, "target") + "/";
-        Directory.CreateDirectory(source);
+        string source = Path.Combine(root, "source"), target = Path.Combine(root, "target");
+        Directory.CreateDirectory(Path.Combine(source, "sub", "deep"));
+        Directory.CreateDirectory(Path.Combine(source, "empty"));
+        File.WriteAllText(Path.Combine(source, "sub", "deep", "c.txt"), "gamma");
         File.WriteAllText(Path.Combine(source, "a.txt"), "alpha");
         File.WriteAllBytes(Path.Combine(source, "b.bin"), new byte[] { 0, 1, 2, 255 });
         int ends = 0;
@@ -222,9 +224,16 @@ public class ComponentTests
         {
             string zip = Path.Combine(root, "pack.zip");
             Compress.Zip(zip, source);
-            Compress.UnZip(zip, target);
+            using (GameRun run = new GameRun())
+            {
+                Compress.UnZip(zip, target);
+                Assert.Contains("解压ZIP:" + zip, run.Output);
+            }
+            target += "/";
             Assert.Equal("alpha", File.ReadAllText(target + "a.txt"));
             Assert.Equal(new byte[] { 0, 1, 2, 255 }, File.ReadAllBytes(target + "b.bin"));
+            Assert.Equal("gamma", File.ReadAllText(target + "sub/deep/c.txt"));
+            Assert.True(Directory.Exists(target + "empty"));
             Assert.Equal(1, ends);
 
             string evil = Path.Combine(root, "evil.zip");

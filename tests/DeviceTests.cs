@@ -30,6 +30,11 @@ public class DeviceTests
             Assert.Equal(new object[] { false, true, 4L }, ((object[])run.Lua(Read))[2..5]);
             AndroidDevice.TeleSignalStrength = -120;
             Assert.Equal(1L, ((object[])run.Lua(Read))[4]);
+            foreach ((int edge, long bars) in new[] { (-85, 4L), (-95, 3L), (-105, 2L), (-115, 1L) })
+            {
+                AndroidDevice.TeleSignalStrength = edge;
+                Assert.Equal(bars, ((object[])run.Lua(Read))[4]);
+            }
             Application.internetReachability = NetworkReachability.NotReachable;
             Assert.Equal(-1L, ((object[])run.Lua(Read))[4]);
         }

@@ -24,6 +24,7 @@ public class LuaUITests
             title.AddComponent<LuaUI>();
             UIPanel titlePanel = title.AddComponent<UIPanel>();
             titlePanel.depth = 12;
+            UILabel titleLabel = title.AddComponent<UILabel>();
             title.SetActive(false);
 
             root.init();
@@ -37,9 +38,10 @@ public class LuaUITests
 
             Assert.Same(label, button.GetComponentForSign("UILabel"));
             Assert.Same(label, button.GetComponentForSign("UILabel"));
-            Assert.Null(button.GetComponentForSign("UIInput"));
-            Assert.Null(button.GetComponentForSign("UIInput"));
-            Assert.Single(Regex.Matches(run.Output, "NO GetComponent UIInput"));
+            Assert.Null(button.GetComponentForSign("UISprite"));
+            Assert.Null(button.GetComponentForSign("UISprite"));
+            Assert.Single(Regex.Matches(run.Output, "NO GetComponent UISprite"));
+            Assert.Equal(new object[] { label, titleLabel }, root.getMyLabels().ToArray());
 
             ArrayList panels = root.getMyPanels();
             Assert.Equal(new object[] { rootPanel, 2, titlePanel, 12 }, panels.ToArray());
