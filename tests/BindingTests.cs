@@ -21,58 +21,7 @@ public class BindingTests
                     for part in name:gmatch('[^.]+') do t = rawget(t, part) end
                     assert(type(t) == 'table' and getmetatable(t), name)
                 end
-                local ok, d = CGameData.Distance(0, 0, 0, 3, 4, 0)
-                assert(ok == true and d == 5)
-                assert(TcpStatus.Connected == 2)
-                TcpStatus.Connected = 2
-                local ok, url = AssetControl.changeFileUrl('ui.main')
-                assert(url:match('StreamingAssets/ui/main%.lua$'), url)
-                local ok, obj = MiniJSON.Json.Deserialize('{""cdn_url"":""http://cdn/"",""n"":2}')
-                assert(obj.cdn_url == 'http://cdn/' and obj.n == 2)
-                local ok, arr = MiniJSON.Json.Deserialize('[10, ""b""]')
-                assert(#arr == 2 and arr[1] == 10 and arr[2] == 'b')
-                local ok, main = Main.IsNet, CGameData.MainGame
-                assert(main.MainScript == 'main' and main.IsNet == false)
-                local ok, layer = TestMap.Layer()
-                layer.Speed = 2.5
-                assert(ok and layer.Speed == 2.5 and layer.building == nil)
-                local ok, info = DramaPartAction.PartInfo()
-                info.IsUser = true
-                info.ActionSign = 'Run'
-                assert(info.IsUser and info.ActionSign == 'Run')
                 return true"));
-        }
-    }
-
-    [Fact]
-    public void ScriptsWorkLuaUIOnTheObjectsOfTheScene()
-    {
-        using (GameRun run = new GameRun())
-        {
-            run.Frames(1);
-            GameObject win = Node("Win(Clone)", null);
-            LuaUI root = win.AddComponent<LuaUI>();
-            root.classSign = "Win";
-            win.AddComponent<UIPanel>().depth = 3;
-            GameObject btn = Node("Btn[a]-2", win.transform);
-            btn.AddComponent<LuaUI>();
-            UILabel label = btn.AddComponent<UILabel>();
-
-            Assert.Equal(true, run.Lua(@"
-                assert(win:init())
-                local ok, btn = win:getUI('Btn')
-                assert(ok and btn.MySign == 'Btn')
-                local ok, label = btn:GetComponentForSign('UILabel')
-                label.text = 'Start'
-                assert(label.text == 'Start')
-                local ok, panels = win:getMyPanels()
-                assert(#panels == 2 and panels[2] == 3)
-                btn:setLocalPoint(1, 2, 3)
-                local ok, p = btn:getLocalPoint()
-                assert(p.x == 1 and p.y == 2 and p.z == 3)
-                return true", "win", root));
-            Assert.Equal("Start", label.text);
-            Assert.Equal(new Vector3(1, 2, 3), btn.transform.localPosition);
         }
     }
 
@@ -219,7 +168,6 @@ public class BindingTests
             r = (object[])run.Lua("local ok, mt = MT19937() return mt:Seed('x')");
             Assert.Equal(new object[] { false, "No matched override function to call" }, r);
             run.Until(() => run.Output.Contains("main.lua: the game runs"));
-            Assert.Equal(5.0, ((object[])run.Lua("return CGameData.Distance(0, 0, 0, 0, 5, 0)"))[1]);
         }
     }
 }

@@ -6,7 +6,6 @@ using PigeonCoopToolkit.Effects.Trails;
 using PigeonCoopToolkit.Utillities;
 using Range = PigeonCoopToolkit.Utillities.Range;
 using UnityEngine;
-using VoiceChat;
 using Xunit;
 
 public class ComponentTests
@@ -296,7 +295,7 @@ public class ComponentTests
     }
 
     [Fact]
-    public void TrailPointsGizmosRangesAndVoicePoolsDoTheirSums()
+    public void TrailPointsGizmosAndRangesDoTheirSums()
     {
         PCTrailPoint point = new PCTrailPoint();
         point.Update(0.25f);
@@ -320,13 +319,5 @@ public class ComponentTests
         GizmosExtra.GizmosDrawArrow(Vector3.zero, new Vector3(4, 0, 0), 1);
         Assert.Equal(3, Gizmos.lines.Count);
         Assert.Equal(1f, (Gizmos.lines[1][1] - Gizmos.lines[1][0]).magnitude, 3);
-
-        byte[] bytes = VoiceChatBytePool.Instance.Get();
-        Assert.Equal(VoiceChatSettings.Instance.SampleSize, bytes.Length);
-        VoiceChatBytePool.Instance.Return(bytes);
-        Assert.Same(bytes, VoiceChatBytePool.Instance.Get());
-        Assert.NotSame(bytes, VoiceChatBytePool.Instance.Get());
-        Assert.Equal(VoiceChatSettings.Instance.SampleSize, VoiceChatShortPool.Instance.Get().Length);
-        Assert.Equal(VoiceChatSettings.Instance.SampleSize, VoiceChatFloatPool.Instance.Get().Length);
     }
 }

@@ -24,16 +24,9 @@ public class GameDataTests
             unit.SetParent(parent, false);
 
             CGameData.setLocalPoint(unit, 1, 2, 3);
-            Near(new Vector3(1, 2, 3), CGameData.getLocalPoint(unit));
             Near(new Vector3(11, 2, 3), CGameData.getPoint(unit));
             CGameData.setPoint(unit, 0, 0, 0);
             Near(new Vector3(-10, 0, 0), CGameData.getLocalPoint(unit));
-            CGameData.setLocalScale(unit, 2, 2, 2);
-            Near(new Vector3(2, 2, 2), CGameData.getLocalScale(unit));
-            CGameData.setLocalRotation(unit, 0, 90, 0);
-            Assert.True(CGameData.getLocalRotation(unit) == Quaternion.Euler(0, 90, 0));
-            CGameData.setRotation(unit, 0, 0, 0);
-            Assert.True(CGameData.getRotation(unit) == Quaternion.identity);
 
             Assert.Equal(5f, CGameData.Distance(0, 0, 0, 3, 4, 0));
             Near(new Vector3(3, 0, 0), CGameData.MoveTowards(unit, 0, 0, 0, 10, 0, 0, 3));

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using UnityEngine;
 using Xunit;
 
@@ -59,6 +61,16 @@ public sealed class GameRun : IDisposable
     }
 
     public bool KeepCache;
+
+    /// <summary>A port on 127.0.0.1 that nothing listens on.</summary>
+    public static int FreePort()
+    {
+        TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        return port;
+    }
 
     public void Dispose()
     {

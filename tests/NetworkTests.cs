@@ -1,6 +1,4 @@
 using System;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using Funny.Crypto;
 using SLua;
@@ -8,15 +6,6 @@ using Xunit;
 
 public class NetworkTests
 {
-    private static int FreePort()
-    {
-        TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        int port = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        return port;
-    }
-
     private static void Wait(Func<bool> done, string what)
     {
         bool ok = false;
@@ -27,7 +16,7 @@ public class NetworkTests
     [Fact]
     public void TcpConnConnectsDialsKeepsAliveAndDisconnects()
     {
-        GatewayServer gateway = new GatewayServer(FreePort());
+        GatewayServer gateway = new GatewayServer(GameRun.FreePort());
         gateway.Start();
         TcpConn tcp = new TcpConn("127.0.0.1", (ushort)gateway.Port, 4096, 0.05, 150);
         try
@@ -55,7 +44,7 @@ public class NetworkTests
             gateway.Stop();
         }
 
-        TcpConn failed = new TcpConn("127.0.0.1", (ushort)FreePort(), 4096, 1, 500);
+        TcpConn failed = new TcpConn("127.0.0.1", (ushort)GameRun.FreePort(), 4096, 1, 500);
         Wait(() => failed._Status == TcpStatus.ConnectFailed, "ConnectFailed");
         Assert.Null(failed.CreateConn(1));
     }
@@ -96,8 +85,7 @@ public class NetworkTests
         {
             run.Frames(1);
             LuaState lua = LuaState.main;
-            Lua_VirturalConn.reg(lua.handle);
-            GatewayServer gateway = new GatewayServer(FreePort());
+            GatewayServer gateway = new GatewayServer(GameRun.FreePort());
             gateway.Start();
             TcpConn tcp;
             VirturalConn conn = Open(out tcp, gateway);

@@ -202,7 +202,7 @@ public class TemplateDataTests
     }
 
     [Fact]
-    public void StuntDataIsAddedAndDeleted()
+    public void StuntDataIsAddedItsActionRenamedAndDeleted()
     {
         Sql("insert into stunt(sign, name, action_name) values(@u, 'Slash', 'attack')");
         try
@@ -215,28 +215,10 @@ public class TemplateDataTests
                 assert(d.PlayEffect == 'fx' and d.PlayDiffPoint == 'hand' and d.PlayAddBox == 1 and d.PlaySound == 'cast')
                 assert(d.HitEffect == 'hit' and d.HitDiffPoint == 'chest' and d.HitAddBox == 2 and d.HitSound == 'hurt')
                 assert(d.attack_round == 1.5 and d.Value == '10' and d.Power == '1|2')
-                TD.DelStuntData(u, 0.1, u)
-                assert(not find(TD.GetStuntDataList(), 'stunt_sign', u))
-                TD.DelStuntTemplate(u)");
-        }
-        finally
-        {
-            Sql("delete from stunt where sign = @u");
-        }
-    }
-
-    [Fact]
-    public void UpdateStuntActionRenamesTheStuntsAction()
-    {
-        Sql("insert into stunt(sign, name, action_name) values(@u, 'Slash', 'attack')");
-        try
-        {
-            Check(@"
-                TD.AddStuntTemplate(u, '')
-                TD.AddStuntData(u, 1, u, 0, '', '', 0, '', '', '', 0, '', 1, '', '')
                 TD.UpdateStuntAction(u, 'magic')
                 assert(find(TD.GetStuntDataList(), 'stunt_sign', u).action_name == 'magic')
-                TD.DelStuntData(u, 1, u)
+                TD.DelStuntData(u, 0.1, u)
+                assert(not find(TD.GetStuntDataList(), 'stunt_sign', u))
                 TD.DelStuntTemplate(u)");
         }
         finally

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using UnityEngine;
 using Xunit;
 
@@ -17,11 +15,7 @@ public class UpdateTests : IDisposable
         _cache = _folder + "-cache";
         Put(2, "main.txt", "print('main: downloaded 2')");
         Put(1, "extra.txt", "print('extra')");
-        TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        int port = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        _server = new UpdateServer(port, _folder);
+        _server = new UpdateServer(GameRun.FreePort(), _folder);
         _server.Start();
     }
 
