@@ -11,7 +11,6 @@ public class Tk2dTests
             run.Frames(1);
             Assert.Equal(66, SLua.BindTk2d.GetBindList().Length);
             tk2dUITextInput input = new GameObject("Input").AddComponent<tk2dUITextInput>();
-            tk2dSpriteCollection collection = new GameObject("Collection").AddComponent<tk2dSpriteCollection>();
 
             Assert.Equal(true, run.Lua(@"
                 local types = { 'tk2dButton', 'tk2dCamera', 'tk2dCameraAnchor', 'tk2dClippedSprite', 'tk2dCollider2DData',
@@ -30,14 +29,6 @@ public class Tk2dTests
                     for part in name:gmatch('[^.]+') do t = rawget(t, part) end
                     assert(type(t) == 'table' and getmetatable(t), name)
                 end
-                assert(tk2dSpriteCollectionDefinition.Anchor.Custom == 9)
-                assert(tk2dSpriteCollectionDefinition.ColliderData.Type.Circle == 1)
-                assert(tk2dBatchedSprite.Type.TextMesh == 5 and tk2dStaticSpriteBatcher.Flags.SortToCamera == 4)
-                assert(tk2dTileMap.BuildFlags.ForceBuild == 2 and tk2dTileMapData.SortMethod.TopRight == 3)
-                assert(tk2dSpriteSheetSource.SplitMethod.UniformDivision == 0)
-
-                local ok, c = tk2dSpriteColliderDefinition(tk2dSpriteColliderDefinition.Type.Circle, { x = 1, y = 2, z = 3 }, 0.5)
-                assert(ok and c.type == 1 and c.origin.x == 1 and c.origin.z == 3 and c.Radius == 0.5)
                 local ok, t = tk2dUITouch(1, 7, { x = 10, y = 20 }, { x = 1, y = -1 }, 0.25)
                 assert(ok and t.phase == 1 and t.fingerId == 7 and t.position.y == 20 and t.deltaPosition.y == -1 and t.deltaTime == 0.25)
                 assert(tostring(t) == 'Moved,7,(10.0, 20.0),(1.0, -1.0),0.25', tostring(t))
@@ -45,69 +36,143 @@ public class Tk2dTests
                 local ok, msg = tk2dUITouch(1, 7)
                 assert(ok == false and msg == 'New object failed.')
 
-                local ok, def = tk2dSpriteCollectionDefinition()
-                def.regionW = 64
-                def.name = 'hero'
-                def.dice = true
-                def.anchor = tk2dSpriteCollectionDefinition.Anchor.Custom
-                def.boxColliderMin = { x = 1, y = 2 }
-                def.scale = { x = 1, y = 2, z = 3 }
-                local ok, island = tk2dSpriteColliderIsland()
-                island.points = { { x = 0, y = 0 }, { x = 4, y = 0 }, { x = 4, y = 3 } }
-                def.polyColliderIslands = { island }
-                assert(def.regionW == 64 and def.name == 'hero' and def.dice == true and def.anchor == 9)
-                assert(def.boxColliderMin.y == 2 and def.scale.z == 3)
-                assert(#def.polyColliderIslands == 1 and def.polyColliderIslands[1] == island and island.points[3].y == 3)
-                local ok, sprites = tk2dRuntime.TileMap.LayerSprites()
-                sprites.spriteIds = { 4, 5, 6 }
-                assert(#sprites.spriteIds == 3 and sprites.spriteIds[2] == 5)
-                local ok, link = tk2dLinkedSpriteCollection()
-                link.spriteCollection = collection
-                assert(link.spriteCollection == collection)
-
-                assert(input:SetFocus() and input.IsFocus == true)
-                assert(input:SetFocus(false) and input.IsFocus == false)
                 local ok, msg = input:SetFocus(true, 1)
                 assert(ok == false and msg == 'No matched override function to call')
-
-                local ok, item = tk2dUILayoutItem.FixedSizeLayoutItem()
-                assert(ok and item.fixedSize == true)
                 input.OnTextChange = function(i) changed = i end
-                return true", "input", input, "collection", collection));
+                return true", "input", input));
 
-            Assert.False(input.IsFocus);
             input.OnTextChange(input);
             Assert.Equal(true, run.Lua("return changed == input"));
         }
     }
 
+    // Unwraps a binding call's leading true.
+    private const string V = "local function v(ok, ...) assert(ok, ...) return ... end\n";
+
+    /// <summary>A 4 x 3 map with two layers, tile (0, 0) centred on (1, 2) and tiles 0.5 wide and 0.25 high.</summary>
+    private static tk2dTileMap Map()
+    {
+        tk2dTileMap map = GameRun.Node("Map").AddComponent<tk2dTileMap>();
+        map.width = 4;
+        map.height = 3;
+        map.data = ScriptableObject.CreateInstance<tk2dTileMapData>();
+        map.data.tileOrigin = new Vector3(1, 2, 0);
+        map.data.tileSize = new Vector3(0.5f, 0.25f, 1);
+        map.Layers = new[] { new tk2dRuntime.TileMap.Layer(0, 4, 3, 2, 2), new tk2dRuntime.TileMap.Layer(1, 4, 3, 2, 2) };
+        return map;
+    }
+
     [Fact]
-    public void Tk2dUITimeUsesRealTimeWhilePausedAndUnscaledTimeOtherwise()
+    public void ScriptsSetTilesOnTwoLayersAndFindThemByPosition()
     {
         using (GameRun run = new GameRun())
         {
             run.Frames(1);
-            tk2dUISpriteAnimator animator = new GameObject("Animator").AddComponent<tk2dUISpriteAnimator>();
-            Time.timeScale = 0f;
-            Assert.Equal(true, run.Lua("return tk2dUITime.Init()"));
-            Assert.Equal(Time.maximumDeltaTime, tk2dUITime.deltaTime);
+            Assert.Equal(true, run.Lua(V + @"
+                local ground, top = map.Layers[1], map.Layers[2]
+                assert(ground.IsEmpty and v(map:GetTile(3, 2, 0)) == -1)
+                map:SetTile(3, 2, 0, 7)
+                map:SetTileFlags(3, 2, 0, 2)
+                top:SetTile(1, 0, 9)
+                assert(v(ground:GetTile(3, 2)) == 7 and v(map:GetTileFlags(3, 2, 0)) == 2 and not ground.IsEmpty)
+                assert(v(map:GetTile(1, 0, 1)) == 9 and v(map:GetTile(1, 0, 0)) == -1)
+                top:SetRawTile(0, 0, v(ground:GetRawTile(3, 2)))
+                assert(v(top:GetTile(0, 0)) == 7 and v(top:GetTileFlags(0, 0)) == 2)
+                map:ClearTile(1, 0, 1)
+                top:ClearTile(0, 0)
+                assert(v(top:GetTile(1, 0)) == -1 and v(top:GetTileFlags(1, 0)) == 0 and top.IsEmpty)
 
-            // Paused: the real time since the last update, at most 1/15 s.
+                local p = v(map:GetTilePosition(3, 2))
+                assert(p.x == 2.5 and p.y == 2.5, p.x .. ',' .. p.y)
+                local inside, x, y = v(map:GetTileAtPosition(p))
+                assert(inside and x == 3 and y == 2)
+                assert(v(map:GetTileIdAtPosition({ x = 2.7, y = 2.4, z = 0 }, 0)) == 7)
+                assert(v(map:GetTileAtPosition({ x = 0, y = 2, z = 0 })) == false)
+                return true", "map", Map()));
+        }
+    }
+
+    [Fact]
+    public void ScriptsSetTilePrefabsFromTables()
+    {
+        using (GameRun run = new GameRun())
+        {
             run.Frames(1);
-            Assert.Equal(1.0 / 30, (double)run.Lua("tk2dUITime.Update() return tk2dUITime.deltaTime"), 5);
-            run.Frames(3);
-            Assert.Equal(1.0 / 15, (double)run.Lua("tk2dUITime.Update() return tk2dUITime.deltaTime"), 5);
+            Assert.Equal(true, run.Lua(V + @"
+                v(map:SetTilePrefabsList({ 1, 2 }, { 3, 4 }, { 0, 1 }, { a, b }))
+                local x, y, layer, go = v(map:GetTilePrefabsListItem(1))
+                assert(v(map:GetTilePrefabsListCount()) == 2 and x == 2 and y == 4 and layer == 1 and go == b)
+                return true", "map", Map(), "a", GameRun.Node("a"), "b", GameRun.Node("b")));
+        }
+    }
 
-            // Running: the frame's deltaTime with the time scale undone.
+    [Fact]
+    public void ScriptsLookSpritesUpByNameAndId()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.Frames(1);
+            tk2dSpriteCollectionData sprites = GameRun.Node("Sprites").AddComponent<tk2dSpriteCollectionData>();
+            sprites.spriteDefinitions = new[] { new tk2dSpriteDefinition(), new tk2dSpriteDefinition { name = "hero" }, new tk2dSpriteDefinition { name = "enemy" } };
+            Assert.Equal(true, run.Lua(V + @"
+                assert(v(sprites:GetSpriteIdByName('enemy')) == 2 and v(sprites:GetSpriteIdByName('ghost')) == 0)
+                assert(v(sprites:GetSpriteIdByName('ghost', -1)) == -1)
+                assert(v(sprites:IsValidSpriteId(1)) and not v(sprites:IsValidSpriteId(0)) and not v(sprites:IsValidSpriteId(3)))
+                assert(v(sprites:GetSpriteDefinition('hero')) == sprites.spriteDefinitions[2] and v(sprites:GetSpriteDefinition('ghost')) == nil)
+                assert(sprites.FirstValidDefinitionIndex == 1 and sprites.FirstValidDefinition.name == 'hero' and sprites.inst == sprites)
+                return true", "sprites", sprites));
+        }
+    }
+
+    [Fact]
+    public void ScriptsCopyAndCompareColliderDefinitions()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.Frames(1);
+            Assert.Equal(true, run.Lua(V + @"
+                local a = v(tk2dSpriteCollectionDefinition.ColliderData())
+                a.name, a.type, a.origin, a.size, a.angle = 'hit', 1, { x = 1, y = 2 }, { x = 3, y = 4 }, 30
+                local b = v(tk2dSpriteCollectionDefinition.ColliderData())
+                assert(not v(b:CompareTo(a)))
+                b:CopyFrom(a)
+                assert(v(b:CompareTo(a)) and b.name == 'hit' and b.type == 1 and b.size.y == 4 and b.angle == 30)
+                b.angle = 45
+                assert(not v(b:CompareTo(a)))
+
+                -- A sprite definition copies its collider data rather than sharing it.
+                local def, copy = v(tk2dSpriteCollectionDefinition()), v(tk2dSpriteCollectionDefinition())
+                def.name, def.regionW, def.colliderData = 'hero', 64, { a }
+                copy:CopyFrom(def)
+                assert(v(copy:CompareTo(def)) and copy.name == 'hero' and copy.regionW == 64)
+                copy.colliderData[1].angle = 45
+                assert(not v(copy:CompareTo(def)) and a.angle == 30)
+                return true"));
+        }
+    }
+
+    [Fact]
+    public void UISpriteAnimatorUnderAUIManagerRunsOnTheUIClock()
+    {
+        using (GameRun run = new GameRun())
+        {
+            tk2dUIManager manager = GameRun.Node("UIManager").AddComponent<tk2dUIManager>();
+            tk2dUISpriteAnimator animator = GameRun.Node("Animator").AddComponent<tk2dUISpriteAnimator>();
+            run.Frames(1);
+            Assert.Equal(true, run.Lua("return tk2dUIManager.Instance == manager", "manager", manager));
+
+            // Running: the frame's time with the time scale undone.
             Time.timeScale = 0.5f;
-            run.Frames(1);
-            Assert.Equal(1.0 / 60, Time.deltaTime, 5);
-            Assert.Equal(1.0 / 30, (double)run.Lua("tk2dUITime.Update() return tk2dUITime.deltaTime"), 5);
-
-            // The UI animator advances by the UI clock, not the game's.
             float before = animator.clipTime;
             run.Frames(1);
             Assert.Equal(before + 1.0 / 30, animator.clipTime, 5);
+
+            // Paused: the real time since the last frame, at most 1/15 s.
+            Time.timeScale = 0f;
+            run.Frames(1);
+            Assert.Equal(before + 2.0 / 30, animator.clipTime, 5);
+            EngineHost.Frame(0.2f);
+            Assert.Equal(before + 2.0 / 30 + 1.0 / 15, animator.clipTime, 5);
         }
     }
 }

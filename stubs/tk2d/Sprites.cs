@@ -1,6 +1,8 @@
 // Stand-in for the 2D Toolkit asset: sprites, sprite collections and their definitions, the static batcher, the
-// animator and the geometry helpers; they hold what is set on them and build no meshes.
+// animator and the geometry helpers; collections look their sprites up and definitions copy and compare, but
+// nothing builds meshes.
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 
 public class tk2dBaseSprite : MonoBehaviour
@@ -160,22 +162,65 @@ public class tk2dSpriteCollectionData : MonoBehaviour
     public string[] spriteCollectionPlatformGUIDs;
     public bool Transient;
 
-    public int Count { get { return spriteDefinitions == null ? 0 : spriteDefinitions.Length; } }
-    public tk2dSpriteDefinition FirstValidDefinition { get { return null; } }
-    public int FirstValidDefinitionIndex { get { return 0; } }
-    public tk2dSpriteCollectionData inst { get { return null; } }
+    private Dictionary<string, int> spriteIds;
 
-    public int GetSpriteIdByName(string name) { return 0; }
-    public int GetSpriteIdByName(string name, int defaultValue) { return defaultValue; }
-    public tk2dSpriteDefinition GetSpriteDefinition(string name) { return null; }
-    public bool IsValidSpriteId(int id) { return false; }
-    public void InitDictionary() { }
-    public void ClearDictionary() { }
+    public int Count { get { return spriteDefinitions == null ? 0 : spriteDefinitions.Length; } }
+    public tk2dSpriteDefinition FirstValidDefinition { get { int i = FirstValidDefinitionIndex; return i < 0 ? null : spriteDefinitions[i]; } }
+    public tk2dSpriteCollectionData inst { get { return this; } }
+
+    public int FirstValidDefinitionIndex
+    {
+        get
+        {
+            for (int i = 0; i < Count; i++)
+                if (spriteDefinitions[i].Valid) return i;
+            return -1;
+        }
+    }
+
+    public int GetSpriteIdByName(string name) { return GetSpriteIdByName(name, 0); }
+
+    public int GetSpriteIdByName(string name, int defaultValue)
+    {
+        if (spriteIds == null) InitDictionary();
+        int id;
+        return name != null && spriteIds.TryGetValue(name, out id) ? id : defaultValue;
+    }
+
+    public tk2dSpriteDefinition GetSpriteDefinition(string name)
+    {
+        int id = GetSpriteIdByName(name, -1);
+        return id < 0 ? null : spriteDefinitions[id];
+    }
+
+    public bool IsValidSpriteId(int id) { return id >= 0 && id < Count && spriteDefinitions[id].Valid; }
+
+    // The first definition of each name wins.
+    public void InitDictionary()
+    {
+        spriteIds = new Dictionary<string, int>();
+        for (int i = Count - 1; i >= 0; i--)
+            if (spriteDefinitions[i].Valid) spriteIds[spriteDefinitions[i].name] = i;
+    }
+
+    public void ClearDictionary() { spriteIds = null; }
     public void InitMaterialIds() { }
     public void ResetPlatformData() { }
     public void UnloadTextures() { }
 
-    public static tk2dSpriteCollectionData CreateFromTexture(Texture texture, tk2dSpriteCollectionSize size, string[] names, Rect[] regions, Vector2[] anchors) { return null; }
+    // A collection on a new GameObject with one sprite per name, cut from its region of the texture (no geometry).
+    public static tk2dSpriteCollectionData CreateFromTexture(Texture texture, tk2dSpriteCollectionSize size, string[] names, Rect[] regions, Vector2[] anchors)
+    {
+        tk2dSpriteCollectionData data = new GameObject("SpriteFromTexture").AddComponent<tk2dSpriteCollectionData>();
+        data.textures = new Texture[] { texture };
+        data.spriteDefinitions = new tk2dSpriteDefinition[names.Length];
+        for (int i = 0; i < names.Length; i++)
+        {
+            Rect r = regions[i];
+            data.spriteDefinitions[i] = new tk2dSpriteDefinition { name = names[i], extractRegion = true, regionX = (int)r.x, regionY = (int)r.y, regionW = (int)r.width, regionH = (int)r.height };
+        }
+        return data;
+    }
     public static tk2dSpriteCollectionData CreateFromTexturePacker(tk2dSpriteCollectionSize size, string texturePackerData, Texture texture) { return null; }
 }
 
@@ -268,8 +313,19 @@ public class tk2dSpriteCollectionDefinition
         public Vector2 size;
         public float angle;
 
-        public void CopyFrom(ColliderData src) { }
-        public bool CompareTo(ColliderData src) { return false; }
+        public void CopyFrom(ColliderData src)
+        {
+            name = src.name;
+            type = src.type;
+            origin = src.origin;
+            size = src.size;
+            angle = src.angle;
+        }
+
+        public bool CompareTo(ColliderData src)
+        {
+            return name == src.name && type == src.type && origin == src.origin && size == src.size && angle == src.angle;
+        }
     }
 
     public string name;
@@ -315,9 +371,50 @@ public class tk2dSpriteCollectionDefinition
     public ColliderColor colliderColor;
     public List<tk2dSpriteDefinition.AttachPoint> attachPoints;
 
-    public void CopyFrom(tk2dSpriteCollectionDefinition src) { }
-    public void Clear() { }
-    public bool CompareTo(tk2dSpriteCollectionDefinition src) { return false; }
+    // Every field as src holds it; the islands and collider data come as copies of their own.
+    public void CopyFrom(tk2dSpriteCollectionDefinition src)
+    {
+        foreach (FieldInfo f in typeof(tk2dSpriteCollectionDefinition).GetFields(BindingFlags.Public | BindingFlags.Instance)) f.SetValue(this, f.GetValue(src));
+        geometryIslands = CopyIslands(src.geometryIslands);
+        polyColliderIslands = CopyIslands(src.polyColliderIslands);
+        if (src.colliderData != null)
+            colliderData = src.colliderData.ConvertAll(d => { ColliderData c = new ColliderData(); c.CopyFrom(d); return c; });
+        if (src.attachPoints != null) attachPoints = new List<tk2dSpriteDefinition.AttachPoint>(src.attachPoints);
+    }
+
+    public void Clear() { CopyFrom(new tk2dSpriteCollectionDefinition()); }
+
+    // The arrays and lists compare item by item, the rest field by field.
+    public bool CompareTo(tk2dSpriteCollectionDefinition src)
+    {
+        foreach (FieldInfo f in typeof(tk2dSpriteCollectionDefinition).GetFields(BindingFlags.Public | BindingFlags.Instance))
+            if (!typeof(System.Collections.ICollection).IsAssignableFrom(f.FieldType) && !Equals(f.GetValue(this), f.GetValue(src))) return false;
+        return SameItems(geometryIslands, src.geometryIslands, (a, b) => a.CompareTo(b))
+            && SameItems(polyColliderIslands, src.polyColliderIslands, (a, b) => a.CompareTo(b))
+            && SameItems(colliderData, src.colliderData, (a, b) => a.CompareTo(b))
+            && SameItems(attachPoints, src.attachPoints, (a, b) => a == b);
+    }
+
+    private static tk2dSpriteColliderIsland[] CopyIslands(tk2dSpriteColliderIsland[] src)
+    {
+        if (src == null) return null;
+        tk2dSpriteColliderIsland[] copy = new tk2dSpriteColliderIsland[src.Length];
+        for (int i = 0; i < src.Length; i++)
+        {
+            copy[i] = new tk2dSpriteColliderIsland();
+            copy[i].CopyFrom(src[i]);
+        }
+        return copy;
+    }
+
+    internal static bool SameItems<T>(IList<T> a, IList<T> b, System.Func<T, T, bool> same)
+    {
+        if (a == null || b == null) return a == b;
+        if (a.Count != b.Count) return false;
+        for (int i = 0; i < a.Count; i++)
+            if (!same(a[i], b[i])) return false;
+        return true;
+    }
 }
 
 public class tk2dSpriteCollectionFont
@@ -370,9 +467,19 @@ public class tk2dSpriteColliderIsland
     public bool connected;
     public Vector2[] points;
 
-    public bool IsValid() { return false; }
-    public void CopyFrom(tk2dSpriteColliderIsland src) { }
-    public bool CompareTo(tk2dSpriteColliderIsland src) { return false; }
+    // A closed island needs three points to enclose anything, an open one two to make an edge.
+    public bool IsValid() { return points != null && points.Length >= (connected ? 3 : 2); }
+
+    public void CopyFrom(tk2dSpriteColliderIsland src)
+    {
+        connected = src.connected;
+        points = src.points == null ? null : (Vector2[])src.points.Clone();
+    }
+
+    public bool CompareTo(tk2dSpriteColliderIsland src)
+    {
+        return connected == src.connected && tk2dSpriteCollectionDefinition.SameItems(points, src.points, (a, b) => a == b);
+    }
 }
 
 public class tk2dCollider2DData
@@ -431,10 +538,12 @@ public class tk2dSpriteDefinition
     public tk2dCollider2DData[] edgeCollider2D;
     public AttachPoint[] attachPoints;
 
-    public bool Valid { get { return false; } }
+    // An unnamed definition is an empty slot in its collection.
+    public bool Valid { get { return !string.IsNullOrEmpty(name); } }
 
-    public Bounds GetBounds() { return new Bounds(); }
-    public Bounds GetUntrimmedBounds() { return new Bounds(); }
+    // The bounds data holds the centre, then the size.
+    public Bounds GetBounds() { return new Bounds { center = boundsData[0], size = boundsData[1] }; }
+    public Bounds GetUntrimmedBounds() { return new Bounds { center = untrimmedBoundsData[0], size = untrimmedBoundsData[1] }; }
 }
 
 public class tk2dSpriteSheetSource
@@ -478,10 +587,19 @@ public class tk2dSpriteSheetSource
     public int version;
     public tk2dSpriteCollectionDefinition.ColliderType colliderType;
 
-    public string Name { get { return null; } }
+    public string Name { get { return texture != null ? texture.name : ""; } }
 
-    public void CopyFrom(tk2dSpriteSheetSource src) { }
-    public bool CompareTo(tk2dSpriteSheetSource src) { return false; }
+    public void CopyFrom(tk2dSpriteSheetSource src)
+    {
+        foreach (FieldInfo f in typeof(tk2dSpriteSheetSource).GetFields(BindingFlags.Public | BindingFlags.Instance)) f.SetValue(this, f.GetValue(src));
+    }
+
+    public bool CompareTo(tk2dSpriteSheetSource src)
+    {
+        foreach (FieldInfo f in typeof(tk2dSpriteSheetSource).GetFields(BindingFlags.Public | BindingFlags.Instance))
+            if (!Equals(f.GetValue(this), f.GetValue(src))) return false;
+        return true;
+    }
 }
 
 /// <summary>Fills no buffers: the out values come back zero.</summary>
@@ -564,5 +682,5 @@ public class tk2dStaticSpriteBatcher : MonoBehaviour
     public void UpdateMatrices() { }
     public void Build() { }
     public void ForceBuild() { }
-    public bool UsesSpriteCollection(tk2dSpriteCollectionData spriteCollection) { return false; }
+    public bool UsesSpriteCollection(tk2dSpriteCollectionData spriteCollection) { return spriteCollection != null && spriteCollection == this.spriteCollection; }
 }

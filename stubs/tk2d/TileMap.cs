@@ -1,5 +1,5 @@
-// Stand-in for the 2D Toolkit asset: tile maps, their data and the tk2dRuntime.TileMap parts; they keep their
-// settings and build no chunks or meshes (tiles read back as 0).
+// Stand-in for the 2D Toolkit asset: tile maps, their data and the tk2dRuntime.TileMap parts; the layers keep
+// their tiles and flags and the map converts between tiles and positions, but nothing builds chunks or meshes.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -49,20 +49,48 @@ public class tk2dTileMap : MonoBehaviour
     public void EndEditMode() { }
     public void TouchMesh(Mesh mesh) { }
     public void DestroyMesh(Mesh mesh) { }
-    public bool UsesSpriteCollection(tk2dSpriteCollectionData spriteCollection) { return false; }
+    public bool UsesSpriteCollection(tk2dSpriteCollectionData spriteCollection)
+    {
+        return spriteCollection != null && spriteCollection == Editor__SpriteCollection;
+    }
 
-    public bool GetTileAtPosition(Vector3 position, out int x, out int y) { x = y = 0; return false; }
-    public bool GetTileFracAtPosition(Vector3 position, out float x, out float y) { x = y = 0; return false; }
-    public Vector3 GetTilePosition(int x, int y) { return Vector3.zero; }
-    public int GetTileIdAtPosition(Vector3 position, int layer) { return 0; }
-    public tk2dRuntime.TileMap.TileInfo GetTileInfoForTileId(int tileId) { return null; }
+    // Positions are in the map's own space: tile (x, y) is centred on tileOrigin + (x, y) * tileSize.
+    public bool GetTileAtPosition(Vector3 position, out int x, out int y)
+    {
+        float fx, fy;
+        bool inside = GetTileFracAtPosition(position, out fx, out fy);
+        x = Mathf.FloorToInt(fx);
+        y = Mathf.FloorToInt(fy);
+        return inside;
+    }
+
+    // The fraction runs from x to x + 1 across tile x, so the tile's centre reads x + 0.5.
+    public bool GetTileFracAtPosition(Vector3 position, out float x, out float y)
+    {
+        x = (position.x - data.tileOrigin.x) / data.tileSize.x + 0.5f;
+        y = (position.y - data.tileOrigin.y) / data.tileSize.y + 0.5f;
+        return x >= 0 && x < width && y >= 0 && y < height;
+    }
+
+    public Vector3 GetTilePosition(int x, int y)
+    {
+        return new Vector3(data.tileOrigin.x + x * data.tileSize.x, data.tileOrigin.y + y * data.tileSize.y, data.tileOrigin.z);
+    }
+
+    public int GetTileIdAtPosition(Vector3 position, int layer)
+    {
+        int x, y;
+        return GetTileAtPosition(position, out x, out y) ? GetTile(x, y, layer) : -1;
+    }
+
+    public tk2dRuntime.TileMap.TileInfo GetTileInfoForTileId(int tileId) { return data.GetTileInfoForSprite(tileId); }
     public Color GetInterpolatedColorAtPosition(Vector3 position) { return Color.white; }
 
-    public int GetTile(int x, int y, int layer) { return 0; }
-    public tk2dTileFlags GetTileFlags(int x, int y, int layer) { return 0; }
-    public void SetTile(int x, int y, int layer, int tile) { }
-    public void SetTileFlags(int x, int y, int layer, tk2dTileFlags flags) { }
-    public void ClearTile(int x, int y, int layer) { }
+    public int GetTile(int x, int y, int layer) { return Layers[layer].GetTile(x, y); }
+    public tk2dTileFlags GetTileFlags(int x, int y, int layer) { return Layers[layer].GetTileFlags(x, y); }
+    public void SetTile(int x, int y, int layer, int tile) { Layers[layer].SetTile(x, y, tile); }
+    public void SetTileFlags(int x, int y, int layer, tk2dTileFlags flags) { Layers[layer].SetTileFlags(x, y, flags); }
+    public void ClearTile(int x, int y, int layer) { Layers[layer].ClearTile(x, y); }
 
     public int GetTilePrefabsListCount() { return tilePrefabsList.Count; }
 
@@ -119,8 +147,21 @@ public class tk2dTileMapData : ScriptableObject
     public int NumLayers { get { return tileMapLayers.Count; } }
     public tk2dRuntime.TileMap.LayerInfo[] Layers { get { return tileMapLayers.ToArray(); } }
 
-    public tk2dRuntime.TileMap.TileInfo GetTileInfoForSprite(int tileId) { return null; }
-    public tk2dRuntime.TileMap.TileInfo GetOrCreateTileInfo(int tileId) { return new tk2dRuntime.TileMap.TileInfo(); }
+    private Dictionary<int, tk2dRuntime.TileMap.TileInfo> tileInfo = new Dictionary<int, tk2dRuntime.TileMap.TileInfo>();
+
+    public tk2dRuntime.TileMap.TileInfo GetTileInfoForSprite(int tileId)
+    {
+        tk2dRuntime.TileMap.TileInfo info;
+        return tileInfo.TryGetValue(tileId, out info) ? info : null;
+    }
+
+    public tk2dRuntime.TileMap.TileInfo GetOrCreateTileInfo(int tileId)
+    {
+        tk2dRuntime.TileMap.TileInfo info = GetTileInfoForSprite(tileId);
+        if (info == null) tileInfo[tileId] = info = new tk2dRuntime.TileMap.TileInfo();
+        return info;
+    }
+
     public void GetTileOffset(out float x, out float y) { x = y = 0; }
 }
 
@@ -138,6 +179,11 @@ namespace tk2dRuntime.TileMap
         public int divY;
         public GameObject gameObject;
 
+        // One raw value per tile: -1 is empty, else the tile id in the low 24 bits and the flags in the top byte.
+        private int[,] tiles;
+        private const int TileMask = 0xFFFFFF;
+        private const int FlagShift = 24;
+
         public Layer(int hash, int width, int height, int divX, int divY)
         {
             Init(hash, width, height, divX, divY);
@@ -150,22 +196,55 @@ namespace tk2dRuntime.TileMap
             this.height = height;
             this.divX = divX;
             this.divY = divY;
+            tiles = new int[width, height];
+            for (int x = 0; x < width; x++)
+                for (int y = 0; y < height; y++)
+                    tiles[x, y] = -1;
         }
 
-        public bool IsEmpty { get { return true; } }
+        public bool IsEmpty
+        {
+            get
+            {
+                foreach (int raw in tiles)
+                    if (raw != -1) return false;
+                return true;
+            }
+        }
         public int NumActiveChunks { get { return 0; } }
 
         public void Create() { }
         public int[] GetChunkData(int x, int y) { return null; }
         public SpriteChunk GetChunk(int x, int y) { return null; }
         public void DestroyGameData(tk2dTileMap tileMap) { }
-        public int GetTile(int x, int y) { return 0; }
-        public tk2dTileFlags GetTileFlags(int x, int y) { return 0; }
-        public int GetRawTile(int x, int y) { return 0; }
-        public void SetTile(int x, int y, int tile) { }
-        public void SetTileFlags(int x, int y, tk2dTileFlags flags) { }
-        public void ClearTile(int x, int y) { }
-        public void SetRawTile(int x, int y, int rawTile) { }
+        public int GetRawTile(int x, int y) { return tiles[x, y]; }
+        public void SetRawTile(int x, int y, int rawTile) { tiles[x, y] = rawTile; }
+        public void ClearTile(int x, int y) { tiles[x, y] = -1; }
+
+        public int GetTile(int x, int y)
+        {
+            int raw = tiles[x, y];
+            return raw == -1 ? -1 : raw & TileMask;
+        }
+
+        public tk2dTileFlags GetTileFlags(int x, int y)
+        {
+            int raw = tiles[x, y];
+            return raw == -1 ? 0 : (tk2dTileFlags)((raw >> FlagShift) & 0xFF);
+        }
+
+        // A negative tile empties the tile; otherwise the tile keeps its flags.
+        public void SetTile(int x, int y, int tile)
+        {
+            tiles[x, y] = tile < 0 ? -1 : (tile & TileMask) | ((int)GetTileFlags(x, y) << FlagShift);
+        }
+
+        // An empty tile has no flags to set.
+        public void SetTileFlags(int x, int y, tk2dTileFlags flags)
+        {
+            int raw = tiles[x, y];
+            if (raw != -1) tiles[x, y] = (raw & TileMask) | ((int)flags << FlagShift);
+        }
         public void Optimize() { }
         public void OptimizeIncremental() { }
         public void ClearDirtyFlag() { }

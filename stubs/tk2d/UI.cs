@@ -1,6 +1,8 @@
 // Stand-in for the 2D Toolkit asset: its UI items, buttons, toggles, text input, layout and UI manager; they keep
-// their settings and state and send no messages (tk2dUITouch and tk2dUITime are the project's own, in src).
+// their settings and state and send no messages; the manager runs the UI clock (tk2dUITouch and tk2dUITime are the
+// project's own, in src).
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 public class tk2dUIManager : MonoBehaviour
@@ -14,8 +16,12 @@ public class tk2dUIManager : MonoBehaviour
     public bool InputEnabled;
     public bool UseMultiTouch;
 
-    public static tk2dUIManager Instance { get { return null; } }
-    public static tk2dUIManager Instance__NoCreate { get { return null; } }
+    // The manager in the scene; the stand-in makes none.
+    public static tk2dUIManager Instance { get { return Instance__NoCreate; } }
+    public static tk2dUIManager Instance__NoCreate
+    {
+        get { return EngineHost.Objects.Select(go => go.GetComponent<tk2dUIManager>()).FirstOrDefault(m => m != null); }
+    }
     public tk2dUIItem PressedUIItem { get { return null; } }
     public tk2dUIItem[] PressedUIItems { get { return new tk2dUIItem[0]; } }
 
@@ -23,6 +29,16 @@ public class tk2dUIManager : MonoBehaviour
     public static void UnregisterCamera(tk2dUICamera cam) { }
     public Camera GetUICameraForControl(GameObject go) { return UICamera; }
     public void OverrideClearAllChildrenPresses(tk2dUIItem item) { }
+
+    void Awake()
+    {
+        tk2dUITime.Init();
+    }
+
+    void Update()
+    {
+        tk2dUITime.Update();
+    }
 }
 
 public class tk2dUICamera
@@ -64,7 +80,12 @@ public class tk2dUIItem : MonoBehaviour
     public void SimulateClick() { }
 
     public void CurrentOverUIItem(tk2dUIItem overUIItem) { }
-    public bool CheckIsUIItemChildOfMe(tk2dUIItem uiItem) { return false; }
+    public bool CheckIsUIItemChildOfMe(tk2dUIItem uiItem)
+    {
+        for (tk2dUIItem p = uiItem == null ? null : uiItem.ParentUIItem; p != null; p = p.ParentUIItem)
+            if (p == this) return true;
+        return false;
+    }
     public bool HoverOver(tk2dUIItem prevHover) { return false; }
     public void HoverOut(tk2dUIItem currHoverButton) { }
 
