@@ -640,22 +640,6 @@ public static class tk2dSpriteGeomGen
 
 public class tk2dBatchedSprite
 {
-    public enum Type
-    {
-        EmptyGameObject = 0,
-        Sprite = 1,
-        TiledSprite = 2,
-        SlicedSprite = 3,
-        ClippedSprite = 4,
-        TextMesh = 5,
-    }
-
-    public enum Flags
-    {
-        None = 0,
-        Sprite_CreateBoxCollider = 1,
-        SlicedSprite_BorderOnly = 2,
-    }
 }
 
 public class tk2dStaticSpriteBatcher : MonoBehaviour
