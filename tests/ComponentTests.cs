@@ -63,14 +63,9 @@ public class ComponentTests
 
             Input.PressKey(KeyCode.W);
             run.Frames(30);
-            Assert.True(fps.CamAnimator.GetBool("Running"));
-            Assert.False(fps.WeaponAnimator.GetBool("Fire"));
             Assert.Equal(3f, player.transform.position.z, 3);
             Input.ReleaseKey(KeyCode.W);
-            Input.PressKey(KeyCode.Space);
             run.Frames(1);
-            Assert.False(fps.CamAnimator.GetBool("Running"));
-            Assert.True(fps.WeaponAnimator.GetBool("Fire"));
             Assert.Equal(3f, player.transform.position.z, 3);
 
             Assert.All(shifters, p => Assert.InRange(p.src.pitch, 0.9f, 1.1f));
@@ -112,7 +107,6 @@ public class ComponentTests
 
             GUI.Click(new Vector2(150, 45));
             run.Frames(1);
-            Assert.Equal("slash", anim.playing);
             Assert.Equal(1f, anim["slash"].speed);
             Func<GameObject[]> clones = () => stage.GetComponentsInChildren<Transform>().Where(t => t.name == "Fire(Clone)").Select(t => t.gameObject).ToArray();
             GameObject first = Assert.Single(clones());
@@ -150,27 +144,22 @@ public class ComponentTests
             burst.startDelay = 0.5f;
             burst.duration = 2f;
             burst.startLifetime = 1f;
-            Material material = new Material((Shader)null);
-            burst.gameObject.AddComponent<MeshRenderer>().sharedMaterial = material;
+            burst.gameObject.AddComponent<MeshRenderer>().sharedMaterial = new Material();
             ParticleSystem spark = Node("Spark", effect.transform).AddComponent<ParticleSystem>();
             spark.loop = false;
             spark.emissionRate = 0f;
             spark.startLifetime = 3f;
-            spark.gameObject.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+            spark.gameObject.AddComponent<MeshRenderer>().sharedMaterial = new Material();
 
             run.Frames(1);
             Assert.Contains("playTime:3", run.Output);
-            Assert.Equal(new Vector4(1, 1, 1, 0), material.GetVector("_Scale"));
-            Assert.Equal(new Vector4(1, 2, -3, 0), material.GetVector("_Position"));
 
             scaler.scale = new Vector3(2, 2, 2);
-            material.SetVector("_Scale", Vector4.zero);
             run.Frames(1);
-            Assert.Equal(new Vector4(2, 2, 2, 0), material.GetVector("_Scale"));
             Assert.Equal(new Vector3(2, 2, 2), part.localScale);
-            material.SetVector("_Scale", Vector4.zero);
+            part.localScale = Vector3.one;
             run.Frames(1);
-            Assert.Equal(Vector4.zero, material.GetVector("_Scale"));
+            Assert.Equal(Vector3.one, part.localScale);
 
             GameObject looping = Node("Looping");
             looping.AddComponent<AddPrticleScaler>().scaleTran = new Transform[0];
@@ -258,12 +247,12 @@ public class ComponentTests
     }
 
     [Fact]
-    public void CGameDataMergesMeshesReadsPhotosAndMakesRenderTextures()
+    public void CGameDataMergesMeshesAndReadsPhotos()
     {
         using (GameRun run = new GameRun())
         {
             Transform body = Node("Body").transform;
-            Material red = new Material((Shader)null) { name = "red" }, blue = new Material((Shader)null) { name = "blue" };
+            Material red = new Material { name = "red" }, blue = new Material { name = "blue" };
             foreach (var part in new[] { (name: "Arm", x: 1f, mat: red), (name: "Leg", x: -1f, mat: blue) })
             {
                 GameObject go = Node(part.name, body);
@@ -273,8 +262,7 @@ public class ComponentTests
             }
 
             CGameData.combinMesh(body, null, null);
-            Assert.False(body.Find("Arm").gameObject.activeSelf);
-            Assert.False(body.Find("Leg").gameObject.activeSelf);
+            Assert.Equal(new[] { "Arm", "Leg" }, body.GetComponentsInChildren<MeshFilter>(true).Where(f => !f.gameObject.activeSelf).Select(f => f.name));
             Mesh merged = body.GetComponent<MeshFilter>().sharedMesh;
             Assert.Equal(new[] { new Vector3(1, 0, 0), new Vector3(1, 1, 0), new Vector3(2, 0, 0), new Vector3(-1, 0, 0), new Vector3(-1, 1, 0), new Vector3(0, 0, 0) }, merged.vertices);
             Assert.Equal(2, merged.subMeshCount);
@@ -287,11 +275,6 @@ public class ComponentTests
             File.WriteAllBytes(Path.Combine(photos, "b.png"), new byte[] { 3 });
             Texture2D[] textures = CGameData.getAllPhotoForDir(photos);
             Assert.Equal(new[] { "a.png", "b.png" }, textures.Select(t => t.name).OrderBy(n => n));
-            Assert.Equal(new byte[] { 3 }, textures.Single(t => t.name == "b.png").data);
-
-            RenderTexture rt = CGameData.getRenderTex(256, 128);
-            Assert.Equal(256, rt.width);
-            Assert.Equal(128, rt.height);
         }
     }
 

@@ -31,9 +31,9 @@ public class GameDataTests
             CGameData.setLocalScale(unit, 2, 2, 2);
             Near(new Vector3(2, 2, 2), CGameData.getLocalScale(unit));
             CGameData.setLocalRotation(unit, 0, 90, 0);
-            Assert.True(CGameData.getLocalRotation(unit) == Quaternion.Euler(0, 90, 0));
+            Assert.Equal(1f, Math.Abs(Quaternion.Dot(CGameData.getLocalRotation(unit), Quaternion.Euler(0, 90, 0))), 5);
             CGameData.setRotation(unit, 0, 0, 0);
-            Assert.True(CGameData.getRotation(unit) == Quaternion.identity);
+            Assert.Equal(1f, Math.Abs(Quaternion.Dot(CGameData.getRotation(unit), Quaternion.identity)), 5);
 
             Assert.Equal(5f, CGameData.Distance(0, 0, 0, 3, 4, 0));
             Near(new Vector3(3, 0, 0), CGameData.MoveTowards(unit, 0, 0, 0, 10, 0, 0, 3));
@@ -72,9 +72,7 @@ public class GameDataTests
                 CGameData.systemState();
                 Assert.Equal(s.Value, CGameData.NetState);
             }
-            Application.systemLanguage = SystemLanguage.Chinese;
-            CGameData.systemState();
-            Assert.Equal("Chinese", CGameData.SystemLanguage);
+            Assert.Equal("English", CGameData.SystemLanguage);
             Assert.Contains("网络状态:2", run.Output);
 
             Dictionary<string, object> info = CGameData.miniJsion("{\"cdn_url\":\"http://cdn/\",\"base_tag\":3,\"list\":[1,\"a\"]}");

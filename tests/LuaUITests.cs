@@ -57,7 +57,7 @@ public class LuaUITests
             button.setLocalScale(2, 1, 1);
             Assert.Equal(new Vector3(2, 1, 1), button.getLocalScale());
             button.setLocalRotation(0, 0, 90);
-            Assert.True(button.getLocalRotation() == Quaternion.Euler(0, 0, 90));
+            Assert.Equal(1f, Mathf.Abs(Quaternion.Dot(button.getLocalRotation(), Quaternion.Euler(0, 0, 90))), 5);
             Assert.Equal(new Vector3(4, 1, 0), button.MoveTowards(0, 1, 0, 10, 1, 0, 4));
 
             root.clear();

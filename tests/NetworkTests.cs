@@ -106,7 +106,7 @@ public class NetworkTests
                 lua["conn"] = conn;
                 Assert.Equal(true, lua.doString(Script, "net"));
                 LuaTable log = (LuaTable)lua["log"];
-                Wait(() => { conn.Process(); return log.length() == 1; }, "onConnected");
+                Wait(() => { conn.Process(); return log[1] != null; }, "onConnected");
                 Assert.Equal("connected", ((LuaTable)log[1])[1]);
 
                 lua.doString(@"msg = { b = true, i8 = -8, i16 = -1600, i32 = -320000, i64 = -6400000000, u8 = 200,
@@ -115,8 +115,8 @@ public class NetworkTests
                 ((LuaTable)lua["msg"])["bin"] = new byte[] { 0, 1, 255 };
                 Assert.Equal(true, lua.doString("return conn:Send('1.2', msg)"));
                 Assert.Equal(true, lua.doString("return conn:Send('1.3', { late = 0x11, early = 0x2233 })"));
-                Wait(() => { conn.Process(); return log.length() == 2; }, "the first echo");
-                Wait(() => { conn.Process(); return log.length() == 3; }, "the second echo");
+                Wait(() => { conn.Process(); return log[2] != null; }, "the first echo");
+                Wait(() => { conn.Process(); return log[3] != null; }, "the second echo");
 
                 Assert.Equal(true, lua.doString(@"
                     local e, t = log[2], log[2][3]

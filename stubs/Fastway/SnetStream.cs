@@ -10,7 +10,6 @@ namespace Snet
     public class SnetStream : Stream
     {
         private readonly int _size;
-        private readonly bool _enableCrypt;
         private string _host;
         private int _port;
         private TcpClient _client;
@@ -20,7 +19,6 @@ namespace Snet
         public SnetStream(int size, bool enableCrypt)
         {
             _size = size;
-            _enableCrypt = enableCrypt;
         }
 
         public IAsyncResult BeginConnect(string host, int port, AsyncCallback callback, object state)

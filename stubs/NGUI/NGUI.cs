@@ -4,16 +4,14 @@ using UnityEngine;
 
 public class UIRect : MonoBehaviour
 {
-    public virtual float alpha { get; set; } = 1f;
 }
 
 public class UIWidget : UIRect
 {
     public Color color = Color.white;
-    public int depth;
     public int width = 100;
     public int height = 100;
-    public override float alpha { get { return color.a; } set { color.a = Mathf.Clamp01(value); } }
+    public float alpha { get { return color.a; } set { color.a = Mathf.Clamp01(value); } }
 }
 
 public class UILabel : UIWidget
@@ -28,7 +26,6 @@ public class UIAtlas : MonoBehaviour
 public class UISprite : UIWidget
 {
     public UIAtlas atlas;
-    public string spriteName = "";
 }
 
 public class UIPanel : UIRect
@@ -39,7 +36,6 @@ public class UIPanel : UIRect
 
 public class UIInput : MonoBehaviour
 {
-    public string value = "";
 }
 
 public class UIScrollView : MonoBehaviour

@@ -206,15 +206,6 @@ namespace SLua
         public object this[string key] { get { return Get(key); } set { Set(key, value); } }
         public object this[int index] { get { return Get((long)index); } set { Set((long)index, value); } }
 
-        public int length()
-        {
-            Lua L = state.L;
-            Push(L);
-            int n = L.RawLen(-1);
-            L.Pop(1);
-            return n;
-        }
-
         public IEnumerator<TablePair> GetEnumerator()
         {
             Lua L = state.L;

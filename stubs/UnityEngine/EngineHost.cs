@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -109,16 +108,6 @@ namespace UnityEngine
             _invokes.Add(new PendingInvoke { target = target, method = method, at = Time.time + time });
         }
 
-        internal static void CancelInvokes(MonoBehaviour target, string method)
-        {
-            _invokes.RemoveAll(i => i.target == (object)target && (method == null || i.method == method));
-        }
-
-        internal static bool IsInvoking(MonoBehaviour target, string method)
-        {
-            return _invokes.Any(i => i.target == (object)target && i.method == method);
-        }
-
         private static void RunInvokes()
         {
             foreach (PendingInvoke i in _invokes.ToArray())
@@ -139,19 +128,7 @@ namespace UnityEngine
             return c;
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner)
-        {
-            foreach (Coroutine c in _coroutines) if (c.owner == (object)owner) c.done = true;
-        }
-
-        private static bool Waiting(Coroutine c)
-        {
-            if (c.waitUntil >= 0 && Time.time < c.waitUntil) return true;
-            c.waitUntil = -1f;
-            return false;
-        }
-
-        // Runs the coroutine until its next yield; a yielded WWW, Coroutine or WaitForSeconds holds it.
+        // Runs the coroutine until its next yield; a yielded WWW or Coroutine holds it.
         private static void Step(Coroutine c)
         {
             while (!c.done)
@@ -161,7 +138,6 @@ namespace UnityEngine
                 object current = top.Current;
                 if (current is WWW && !((WWW)current).isDone) return;
                 if (current is Coroutine && !((Coroutine)current).done) return;
-                if (Waiting(c)) return;
                 bool more;
                 try
                 {
@@ -176,7 +152,6 @@ namespace UnityEngine
                 if (!more) { c.stack.Pop(); continue; }
                 object y = top.Current;
                 if (y is IEnumerator) { c.stack.Push((IEnumerator)y); continue; }
-                if (y is WaitForSeconds) { c.waitUntil = Time.time + ((WaitForSeconds)y).seconds; return; }
                 if (y is WWW || y is Coroutine) continue;
                 return;
             }

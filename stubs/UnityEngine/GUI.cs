@@ -27,7 +27,6 @@ namespace UnityEngine
 
     public static class Gizmos
     {
-        public static Color color = Color.white;
         /// <summary>Every line drawn, as its two ends; the host clears it.</summary>
         public static readonly List<Vector3[]> lines = new List<Vector3[]>();
 

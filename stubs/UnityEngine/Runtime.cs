@@ -5,13 +5,13 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13, LinuxEditor = 16 }
+    public enum RuntimePlatform { Android = 11, LinuxPlayer = 13 }
 
     public enum NetworkReachability { NotReachable = 0, ReachableViaCarrierDataNetwork = 1, ReachableViaLocalAreaNetwork = 2 }
 
-    public enum SystemLanguage { Chinese = 6, English = 10, French = 14, German = 15, Japanese = 22, Korean = 23, ChineseSimplified = 40, ChineseTraditional = 41, Unknown = 42 }
+    public enum SystemLanguage { English = 10 }
 
-    public enum KeyCode { None = 0, Backspace = 8, Return = 13, Escape = 27, Space = 32, A = 97, D = 100, S = 115, W = 119, LeftShift = 304, Mouse0 = 323 }
+    public enum KeyCode { Escape = 27, Space = 32, W = 119 }
 
     public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
 
@@ -26,27 +26,22 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; private set; }
-        public static float unscaledDeltaTime { get; private set; }
         public static float time { get; private set; }
         public static float realtimeSinceStartup { get; private set; }
         public static float timeScale = 1f;
         public static float maximumDeltaTime = 1f / 3f;
-        public static int frameCount { get; private set; }
 
         internal static void Advance(float dt)
         {
-            unscaledDeltaTime = dt;
             realtimeSinceStartup += dt;
             deltaTime = Math.Min(dt, maximumDeltaTime) * timeScale;
             time += deltaTime;
-            frameCount++;
         }
 
         internal static void Reset()
         {
-            deltaTime = unscaledDeltaTime = time = realtimeSinceStartup = 0f;
+            deltaTime = time = realtimeSinceStartup = 0f;
             timeScale = 1f;
-            frameCount = 0;
         }
     }
 
@@ -58,8 +53,6 @@ namespace UnityEngine
         public static string temporaryCachePath { get; set; }
         public static SystemLanguage systemLanguage { get; set; }
         public static NetworkReachability internetReachability { get; set; }
-        public static bool isPlaying { get { return true; } }
-        public static int targetFrameRate = -1;
 
         /// <summary>True once the game has asked to quit; the host ends its loop then.</summary>
         public static bool quitRequested { get; private set; }
@@ -85,18 +78,16 @@ namespace UnityEngine
     {
         private static readonly HashSet<KeyCode> _held = new HashSet<KeyCode>();
         private static readonly HashSet<KeyCode> _down = new HashSet<KeyCode>();
-        private static readonly HashSet<KeyCode> _up = new HashSet<KeyCode>();
 
         public static bool GetKey(KeyCode key) { return _held.Contains(key); }
         public static bool GetKeyDown(KeyCode key) { return _down.Contains(key); }
-        public static bool GetKeyUp(KeyCode key) { return _up.Contains(key); }
 
         /// <summary>The host presses a key; it stays held until released.</summary>
         public static void PressKey(KeyCode key) { if (_held.Add(key)) _down.Add(key); }
-        public static void ReleaseKey(KeyCode key) { if (_held.Remove(key)) _up.Add(key); }
+        public static void ReleaseKey(KeyCode key) { _held.Remove(key); }
 
-        internal static void EndFrame() { _down.Clear(); _up.Clear(); }
-        internal static void ReleaseAll() { _held.Clear(); _down.Clear(); _up.Clear(); }
+        internal static void EndFrame() { _down.Clear(); }
+        internal static void ReleaseAll() { _held.Clear(); _down.Clear(); }
     }
 
     public static class Debug
@@ -105,11 +96,5 @@ namespace UnityEngine
         public static void LogWarning(object message) { Console.WriteLine("Warning: " + message); }
         public static void LogError(object message) { Console.WriteLine("Error: " + message); }
         public static void LogException(Exception e) { Console.WriteLine("Exception: " + e); }
-    }
-
-    public static class Screen
-    {
-        public static int width = 1280;
-        public static int height = 720;
     }
 }
