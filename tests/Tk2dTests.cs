@@ -55,7 +55,7 @@ public class Tk2dTests
         tk2dTileMap map = GameRun.Node("Map").AddComponent<tk2dTileMap>();
         map.width = 4;
         map.height = 3;
-        map.data = ScriptableObject.CreateInstance<tk2dTileMapData>();
+        map.data = new tk2dTileMapData();
         map.data.tileOrigin = new Vector3(1, 2, 0);
         map.data.tileSize = new Vector3(0.5f, 0.25f, 1);
         map.Layers = new[] { new tk2dRuntime.TileMap.Layer(0, 4, 3, 2, 2), new tk2dRuntime.TileMap.Layer(1, 4, 3, 2, 2) };
