@@ -18,11 +18,13 @@ public class GameScene
 
     /// <summary>
     /// Resets the engine, points its folders at the bundled scripts and the cache, and builds the scene; with isNet
-    /// the update URLs point at updateUrl (the update server's /version and /info).
+    /// the update URLs point at updateUrl (the update server's /version and /info); with android the game runs on
+    /// the engine stand-in's Android device.
     /// </summary>
-    public static GameScene Build(string cacheFolder, bool isNet = false, string mainScript = "main", string updateUrl = null)
+    public static GameScene Build(string cacheFolder, bool isNet = false, string mainScript = "main", string updateUrl = null, bool android = false)
     {
         EngineHost.Reset();
+        if (android) Application.platform = RuntimePlatform.Android;
         Application.streamingAssetsPath = BundledFolder;
         Application.temporaryCachePath = cacheFolder;
         Application.persistentDataPath = cacheFolder;
@@ -97,9 +99,9 @@ public class GameScene
         return go;
     }
 
-    /// <summary>A click as the host sends one: the OnClick message to the clicked object.</summary>
+    /// <summary>A click as the host sends one: the OnClick message to the clicked object, while it is shown.</summary>
     public static void Click(GameObject go)
     {
-        go.SendMessage("OnClick");
+        if (go.activeInHierarchy) go.SendMessage("OnClick");
     }
 }

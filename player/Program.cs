@@ -1,8 +1,8 @@
 // The host's part: starts the first scene and runs the frame loop at 30 frames a second.
-//   dotnet run --project player [-- --seconds N] [--net URL] [--reach wifi|data|none] [--script NAME] [--cache DIR]
+//   dotnet run --project player [-- --seconds N] [--net URL] [--reach wifi|data|none] [--script NAME] [--cache DIR] [--android]
 // It stops on Application.Quit, once the entry script has run, or after N seconds (60 by default).
 // While it runs, Enter clicks SystemTip (the intro moves on), "esc" presses Escape, and "sure" and "cancel"
-// click the tip's buttons.
+// click the tip's buttons while they are shown. --android runs the game on the engine stand-in's Android device.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -19,6 +19,7 @@ public static class Program
         NetworkReachability reach = NetworkReachability.ReachableViaLocalAreaNetwork;
         string script = "main";
         string cache = Path.Combine(Path.GetTempPath(), "game-cache");
+        bool android = false;
         for (int i = 0; i < args.Length; i++)
         {
             switch (args[i])
@@ -31,13 +32,14 @@ public static class Program
                     break;
                 case "--script": script = args[++i]; break;
                 case "--cache": cache = args[++i]; break;
+                case "--android": android = true; break;
                 default:
-                    Console.Error.WriteLine("usage: player [--seconds N] [--net URL] [--reach wifi|data|none] [--script NAME] [--cache DIR]");
+                    Console.Error.WriteLine("usage: player [--seconds N] [--net URL] [--reach wifi|data|none] [--script NAME] [--cache DIR] [--android]");
                     return 2;
             }
         }
 
-        GameScene scene = GameScene.Build(cache, updateUrl != null, script, updateUrl);
+        GameScene scene = GameScene.Build(cache, updateUrl != null, script, updateUrl, android);
         Application.internetReachability = reach;
         ConcurrentQueue<string> typed = new ConcurrentQueue<string>();
         Thread reader = new Thread(() =>

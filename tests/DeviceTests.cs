@@ -38,9 +38,8 @@ public class DeviceTests
     [Fact]
     public void TheTXSDKAnswersThroughTXSDKCallbackOnAndroidOnly()
     {
-        using (GameRun run = new GameRun())
+        using (GameRun run = new GameRun(android: true))
         {
-            Application.platform = RuntimePlatform.Android;
             run.Frames(1);
             Assert.Equal("signInSuc:{\"uid\":\"stand-in\"} setLanguageSuc:English txwyPayCancelledSuc:gem60 searchInventorySuc:gem60,gem300", run.Lua(@"
                 answers = {}

@@ -14,11 +14,11 @@ public sealed class GameRun : IDisposable
     private readonly TextWriter _console = Console.Out;
 
     /// <summary>A new scene; with updateUrl, Main's IsNet is on and the update URLs point there.</summary>
-    public GameRun(bool isNet = false, string mainScript = "main", string updateUrl = null, string cache = null)
+    public GameRun(bool isNet = false, string mainScript = "main", string updateUrl = null, string cache = null, bool android = false)
     {
         Cache = cache ?? Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
         Console.SetOut(_out);
-        Scene = GameScene.Build(Cache, isNet || updateUrl != null, mainScript, updateUrl);
+        Scene = GameScene.Build(Cache, isNet || updateUrl != null, mainScript, updateUrl, android);
     }
 
     /// <summary>Frames take 10 ms of real time, for runs that wait on a server.</summary>

@@ -108,17 +108,28 @@ public class UpdateTests : IDisposable
     }
 
     [Fact]
-    public void TheCheckAnswersNoNetOrErrorAndEscapeAsksToQuit()
+    public void WithoutNetworkOrWhenTheCheckFailsTheTipsShowAndEscapeAsksToQuit()
     {
         using (GameRun run = Start(NetworkReachability.NotReachable))
         {
-            run.Until(() => run.Output.Contains("update check: noNet"), 30f);
+            UILoadAssets ui = run.Scene.LoadAssets;
+            run.Until(() => ui.TipBox.activeSelf, 30f);
+            Assert.Equal("无网络连接，连接网络后重新尝试", ui.TxtITInfo.text);
+            Assert.Equal("确定", ui.TxtTipSure.text);
+            Assert.False(ui.TipBtnCance.activeSelf);
+
+            Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+            GameScene.Click(ui.TipBtnSure);
+            Assert.False(ui.TipBox.activeSelf);
+            GameScene.Click(ui.TipBtnSure);
+            Assert.DoesNotContain("Exception", run.Output);
+            run.Until(() => run.Output.Contains("main: downloaded 2"), 30f);
         }
         _server.Stop();
         using (GameRun run = Start())
         {
             UILoadAssets ui = run.Scene.LoadAssets;
-            run.Until(() => run.Output.Contains("update check: Error"), 30f);
+            run.Until(() => ui.TipBox.activeSelf && ui.TxtITInfo.text.StartsWith("获取登录信息失败"), 30f);
             Input.PressKey(KeyCode.Escape);
             run.Frames(1);
             Input.ReleaseKey(KeyCode.Escape);

@@ -17,8 +17,6 @@ namespace UnityEngine
         public static int TeleSignalStrength = -90;
         /// <summary>The GameObject the SDK sends its answers to.</summary>
         public static string CallbackObject = "TXSDKCallback";
-        /// <summary>How the SDK answers pay: unpaid, unless a test sets another answer.</summary>
-        public static string PayAnswer = "txwyPayCancelledSuc";
 
         // Java class stand-ins, by the class's own name (the part after the package).
         internal static Type Find(string className)
@@ -55,7 +53,7 @@ namespace UnityEngine
             public void signIn() { Answer("signInSuc", "{\"uid\":\"stand-in\"}"); }
             public void signOut() { }
             public void searchInventory(string serverId, string productIds, string mark) { Answer("searchInventorySuc", productIds); }
-            public void pay(string productId, string serverId, string mark, int playerLevel) { Answer(PayAnswer, productId); }
+            public void pay(string productId, string serverId, string mark, int playerLevel) { Answer("txwyPayCancelledSuc", productId); }
             public void bugReport(string serverId, string nickname, string version) { }
             public void userCenter(string serverId, string nickname, string version) { }
             public void trackAccount(string serverId, int playerLevel) { }
