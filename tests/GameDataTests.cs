@@ -65,7 +65,9 @@ public class GameDataTests
                 CGameData.systemState();
                 Assert.Equal(s.Value, CGameData.NetState);
             }
-            Assert.Equal("English", CGameData.SystemLanguage);
+            Application.systemLanguage = SystemLanguage.Chinese;
+            CGameData.systemState();
+            Assert.Equal("Chinese", CGameData.SystemLanguage);
             Assert.Contains("网络状态:2", run.Output);
 
             Dictionary<string, object> info = CGameData.miniJsion("{\"cdn_url\":\"http://cdn/\",\"base_tag\":3,\"list\":[1,\"a\"]}");

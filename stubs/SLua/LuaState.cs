@@ -10,7 +10,7 @@ using KeraLua;
 
 namespace SLua
 {
-    public class LuaState : IDisposable
+    public class LuaState
     {
         public delegate byte[] LoaderDelegate(string fn);
 
@@ -104,13 +104,6 @@ namespace SLua
         }
 
         public LuaFunction getFunction(string path) { return this[path] as LuaFunction; }
-
-        public void Dispose()
-        {
-            states.Remove(L.Handle);
-            if (main == this) main = null;
-            L.Close();
-        }
     }
 
     /// <summary>Creates the Lua state and runs, in LuaBinder order, every [LuaBinder] class's GetBindList().</summary>
@@ -139,7 +132,7 @@ namespace SLua
         }
     }
 
-    public abstract class LuaVar : IDisposable
+    public abstract class LuaVar
     {
         protected readonly LuaState state;
         protected int valueref;
@@ -147,13 +140,6 @@ namespace SLua
         protected LuaVar(LuaState state, int valueref) { this.state = state; this.valueref = valueref; }
 
         internal void Push(Lua L) { L.RawGetInteger(LuaRegistry.Index, valueref); }
-
-        public void Dispose()
-        {
-            if (valueref > 0) state.freeRefs.Enqueue(valueref);
-            valueref = 0;
-            GC.SuppressFinalize(this);
-        }
 
         ~LuaVar()
         {
