@@ -217,11 +217,10 @@ public class ComponentTests
                 Compress.UnZip(zip, target);
                 Assert.Contains("解压ZIP:" + zip, run.Output);
             }
-            target += "/";
-            Assert.Equal("alpha", File.ReadAllText(target + "a.txt"));
-            Assert.Equal(new byte[] { 0, 1, 2, 255 }, File.ReadAllBytes(target + "b.bin"));
-            Assert.Equal("gamma", File.ReadAllText(target + "sub/deep/c.txt"));
-            Assert.True(Directory.Exists(target + "empty"));
+            Assert.Equal("alpha", File.ReadAllText(Path.Combine(target, "a.txt")));
+            Assert.Equal(new byte[] { 0, 1, 2, 255 }, File.ReadAllBytes(Path.Combine(target, "b.bin")));
+            Assert.Equal("gamma", File.ReadAllText(Path.Combine(target, "sub/deep/c.txt")));
+            Assert.True(Directory.Exists(Path.Combine(target, "empty")));
             Assert.Equal(1, ends);
 
             string evil = Path.Combine(root, "evil.zip");
@@ -234,7 +233,7 @@ public class ComponentTests
                 }
             }
             Compress.UnZip(evil, target);
-            Assert.True(File.Exists(target + "inside.txt"));
+            Assert.True(File.Exists(Path.Combine(target, "inside.txt")));
             Assert.False(File.Exists(Path.Combine(root, "escaped.txt")));
             Assert.Equal(2, ends);
         }
