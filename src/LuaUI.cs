@@ -196,6 +196,7 @@ public class LuaUI : MonoBehaviour
             this._myPanels.Clear();
             this._myPanels = null;
         }
+        this._allLabel = null;
        
 
         

@@ -63,6 +63,9 @@ public class LuaUITests
             root.clear();
             Assert.Null(root.getUI("Btn"));
             Assert.Equal(string.Empty, button.MySign);
+            UILabel added = Node("Added", win.transform).AddComponent<UILabel>();
+            root.init();
+            Assert.Equal(new object[] { label, titleLabel, added }, root.getMyLabels().ToArray());
         }
     }
 }
