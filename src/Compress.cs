@@ -107,24 +107,4 @@ public class Compress
         // Ordinal comparison, so letter case is not folded.
         return Path.GetFullPath(path).StartsWith(baseDir, StringComparison.Ordinal);
     }
-
-    private static string getDirUrl(string url)
-    {
-        // Drops the first path segment and rejoins the rest; "a/b/c" gives "b/c", and a name with
-        // no slash gives an empty string.
-        string id = string.Empty;
-        string[] urls = url.Split('/');
-        for (int i = 1; i < urls.Length; i++)
-        {
-            if (id == string.Empty)
-            {
-                id = urls[i];
-            }
-            else
-            {
-                id += "/" + urls[i];
-            }
-        }
-        return id;
-    }
 }
