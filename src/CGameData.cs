@@ -90,9 +90,8 @@ public class CGameData : MonoBehaviour {
 
     public static void saveFileInfo(string url, string info)
     {
-        // The file is written relative to the streaming assets folder, which may not be writable
-        // on every platform.
-        url = AssetControl.getLocalAssetsUrl()+ url;
+        // The file is written relative to the cache folder, which is writable on every platform.
+        url = AssetControl.getCachePath() + "/" + url;
         File.WriteAllText(url, info);
     }
 
@@ -187,14 +186,18 @@ public class CGameData : MonoBehaviour {
         for (int i = 0; i < meshFilters.Length; ++i)
         {
             combineInstances[i].mesh = meshFilters[i].sharedMesh;
-            combineInstances[i].transform = meshFilters[i].transform.localToWorldMatrix;
+            // Relative to tran, as the merged mesh is drawn with tran's own transform.
+            combineInstances[i].transform = tran.worldToLocalMatrix * meshFilters[i].transform.localToWorldMatrix;
             // Deactivating children hides the originals; if tran has a MeshFilter itself, it is
             // deactivated too, and it is reactivated below.
             meshFilters[i].gameObject.SetActive(false);
         }
 
-        MeshFilter filter = tran.gameObject.AddComponent<MeshFilter>();
-        MeshRenderer render = tran.gameObject.AddComponent<MeshRenderer>();
+        // A root with its own filter and renderer keeps them, as a second one cannot be added.
+        MeshFilter filter = tran.GetComponent<MeshFilter>();
+        if (filter == null) filter = tran.gameObject.AddComponent<MeshFilter>();
+        MeshRenderer render = tran.GetComponent<MeshRenderer>();
+        if (render == null) render = tran.gameObject.AddComponent<MeshRenderer>();
 
         filter.mesh = new Mesh();
         filter.mesh.CombineMeshes(combineInstances, false);

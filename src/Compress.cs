@@ -93,6 +93,7 @@ public class Compress
         Debug.Log("解压ZIP:" + file + "\n >>>>>" + dir);
         ZipInputStream s = new ZipInputStream(File.OpenRead(file));
         Debug.Log(s.Available);
+        s.Close();
 
 
     }

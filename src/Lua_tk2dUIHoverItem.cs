@@ -11,9 +11,9 @@ public class Lua_tk2dUIHoverItem : LuaObject {
     static public int constructor(IntPtr l) {
         try {
             tk2dUIHoverItem o;
-            // Creates the object with new rather than through a GameObject, and returns it as the
-            // second result after the success flag.
-            o=new tk2dUIHoverItem();
+            // Creates the component on a new GameObject, and returns it as the second result after
+            // the success flag.
+            o=new UnityEngine.GameObject("tk2dUIHoverItem").AddComponent<tk2dUIHoverItem>();
             pushValue(l,true);
 			pushValue(l,o);
             return 2;

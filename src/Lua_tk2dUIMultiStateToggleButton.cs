@@ -12,9 +12,8 @@ public class Lua_tk2dUIMultiStateToggleButton : SLua.LuaObject
 	static public int constructor(IntPtr l)
 	{
 		try {
-			// The object is created with new instead of AddComponent, so it is not attached to any
-			// GameObject.
-			tk2dUIMultiStateToggleButton o=new tk2dUIMultiStateToggleButton();
+			// The component is created on a new GameObject, as a component needs one.
+			tk2dUIMultiStateToggleButton o=new GameObject("tk2dUIMultiStateToggleButton").AddComponent<tk2dUIMultiStateToggleButton>();
 			SLua.LuaObject.pushValue(l,true);
 			SLua.LuaObject.pushValue(l,o);
 			return 2;

@@ -23,7 +23,7 @@ public class Lua_tk2dUITouch : LuaObject {
 	static public int constructor(IntPtr l) {
 		try {
 			// The constructor overload is chosen by the Lua stack count, and argument 1 is the
-			// type table, so 6 means five fields and 2 means one Touch.
+			// type table, so 6 means five fields, 2 means one Touch and 1 means none.
 			int argc = LuaDLL.lua_gettop(l);
 			tk2dUITouch o;
 			if(argc==6){
@@ -52,7 +52,7 @@ public class Lua_tk2dUITouch : LuaObject {
 				pushValue(l,o);
 				return 2;
 			}
-			else if(argc==0){
+			else if(argc==1){
 				o=new tk2dUITouch();
 				pushValue(l,true);
 				pushObject(l,o);

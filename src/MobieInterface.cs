@@ -96,9 +96,11 @@ public class MobieInterface{
         {
             // className is appended to a fixed package prefix.
             string packageName = "com.rennevo.projectf.mobieinterface." + className;
-            AndroidJavaObject myClass = new AndroidJavaObject(packageName);
-            int resultValue = myClass.CallStatic<int>(methodName, args);
-            return resultValue;
+            using (AndroidJavaObject myClass = new AndroidJavaObject(packageName))
+            {
+                int resultValue = myClass.CallStatic<int>(methodName, args);
+                return resultValue;
+            }
         }
         catch (Exception e)
         {

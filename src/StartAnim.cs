@@ -17,9 +17,9 @@ public class StartAnim : MonoBehaviour {
     public void init(Main main) {
         UIEventListener.Get(SystemTip).onClick = jumpStartAnim;
 
-        loginAnim();
-
         _main = main;
+
+        loginAnim();
     }
 
     public void clear() {

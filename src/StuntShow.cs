@@ -173,7 +173,7 @@ public class StuntShow : MonoBehaviour {
 		// The absolute x stops the clone being mirrored; facing comes from the rotation instead.
 		tt.localScale = new Vector3(Mathf.Abs(x),
 		                              transform.localScale.y, 
-		                              transform.localScale.y);
+		                              transform.localScale.z);
 		
 		// A positive x scale adds the offset and turns 180°. At x=2 with an offset of 1, that
 		// gives 3 when positive and 1 when negative.

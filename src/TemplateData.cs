@@ -138,10 +138,10 @@ public static class TemplateData
 		int art_role_type_id = GetArtRoleTypeIdBySign (art_role_type_sign);
 
 		// Ids and base_size are concatenated without quotes, while sign and name go through Escape
-		// inside quotes.
+		// inside quotes; base_size is written with a point whatever the locale.
 		Db.Execute("insert into art_role(id,sign,name,art_role_type_id, body, head, hair, back, weapon, animator, base_size) values(0,'" + Escape(sign) + "','" + Escape(name) + "'," + art_role_type_id + "," + GetArtIdBySign(body) +
 		           "," + GetArtIdBySign(head) + "," + GetArtIdBySign(hair) + "," + GetArtIdBySign(back) + "," + GetArtIdBySign(weapon) + ","
-		           + GetArtIdBySign(animator) + "," + base_size + ")");
+		           + GetArtIdBySign(animator) + "," + base_size.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")");
 		return Db.GetInsertId ();
 	}
 
@@ -461,7 +461,7 @@ public static class TemplateData
 		            "\t\t\tback = '" + GetArtIdBySign (back) + "',\n" +
 		            "\t\t\tweapon = '" + GetArtIdBySign (weapon) + "',\n" +
 		            "\t\t\tanimator = '" + GetArtIdBySign (animator) + "',\n" +
-		            "\t\t\tbase_size = '" + base_size + "',\n" +
+		            "\t\t\tbase_size = '" + base_size.ToString(System.Globalization.CultureInfo.InvariantCulture) + "',\n" +
 		            "\t\t\tart_role_type_id = '" + GetArtRoleTypeIdBySign (art_role_type_sign) + "'\n" +
 		            "\t\t where sign = '" + Escape(art_role_sign) + "'");
 	}

@@ -105,7 +105,7 @@ public class UILoadAssets : MonoBehaviour {
         "获取登录信息失败","Failed to get login information",
         "加载资源基础版本信息失败","Failed to load resource base version information",
         "加载资源差异信息失败","Failed to load resource differential information",
-        "获取资源版本信息失败","Failed to get resource version information",
+        "加载资源版本信息失败","Failed to load resource version information",
         "需要下载游戏资源 {0}MB,\n建议在WIFI环境下进行","Download game resources {0}MB,\n it's recommended to download under WIFI environment",
         "任性下载","Download",
         "确定","Yes",
@@ -426,6 +426,7 @@ public class UILoadAssets : MonoBehaviour {
         else
         {
             int version = int.Parse(www.text);
+            www.Dispose();
             print(version + " ---- " + CGameData.LocalNetVersion);
             if (version != CGameData.LocalNetVersion)
             {

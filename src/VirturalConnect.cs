@@ -7,7 +7,7 @@ public class VirturalConn
     private System.Collections.Generic.Queue<Message> _MessageQueue;
     private bool _IsNeedRunOnConnected;
 
-    public string _ErrorMessage { get; set; }       //存最后一次发生的异常信息
+    public string _ErrorMessage { get; set; }       //存最后一次发生的异常信息; Process clears it once _OnError has it
 
     public SLua.LuaFunction _OnConnected;
     public SLua.LuaFunction _OnError;
@@ -76,6 +76,7 @@ public class VirturalConn
             if (!string.IsNullOrEmpty(_ErrorMessage))
             {
                 _OnError.call(_ErrorMessage);
+                _ErrorMessage = null;
             }
             //是否需要触发首次连接
             if (_IsNeedRunOnConnected) {
@@ -246,7 +247,8 @@ public class TcpConn
         {
             // Status is set first, so it reads Disconnected even if a close throws.
             _Status = TcpStatus.Disconnected;
-            _EndPoint.Close();
+            // No endpoint exists while the connect is pending or after it failed.
+            if (_EndPoint != null) _EndPoint.Close();
             _SnetStream.Close();
         }
         catch

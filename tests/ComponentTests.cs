@@ -249,11 +249,12 @@ public class ComponentTests
     {
         using (GameRun run = new GameRun())
         {
+            // A root away from the origin, with a mesh of its own.
             Transform body = Node("Body").transform;
-            Material red = new Material { name = "red" }, blue = new Material { name = "blue" };
-            foreach (var part in new[] { (name: "Arm", x: 1f, mat: red), (name: "Leg", x: -1f, mat: blue) })
+            Material red = new Material { name = "red" }, blue = new Material { name = "blue" }, white = new Material { name = "white" };
+            foreach (var part in new[] { (name: "Body", x: 10f, mat: white), (name: "Arm", x: 1f, mat: red), (name: "Leg", x: -1f, mat: blue) })
             {
-                GameObject go = Node(part.name, body);
+                GameObject go = part.name == "Body" ? body.gameObject : Node(part.name, body);
                 go.transform.localPosition = new Vector3(part.x, 0, 0);
                 go.AddComponent<MeshFilter>().sharedMesh = new Mesh { vertices = new[] { Vector3.zero, Vector3.up, Vector3.right }, triangles = new[] { 0, 1, 2 } };
                 go.AddComponent<MeshRenderer>().sharedMaterial = part.mat;
@@ -262,10 +263,10 @@ public class ComponentTests
             CGameData.combinMesh(body, null, null);
             Assert.Equal(new[] { "Arm", "Leg" }, body.GetComponentsInChildren<MeshFilter>(true).Where(f => !f.gameObject.activeSelf).Select(f => f.name));
             Mesh merged = body.GetComponent<MeshFilter>().sharedMesh;
-            Assert.Equal(new[] { new Vector3(1, 0, 0), new Vector3(1, 1, 0), new Vector3(2, 0, 0), new Vector3(-1, 0, 0), new Vector3(-1, 1, 0), new Vector3(0, 0, 0) }, merged.vertices);
-            Assert.Equal(2, merged.subMeshCount);
+            Assert.Equal(new[] { new Vector3(0, 0, 0), new Vector3(0, 1, 0), new Vector3(1, 0, 0), new Vector3(1, 0, 0), new Vector3(1, 1, 0), new Vector3(2, 0, 0), new Vector3(-1, 0, 0), new Vector3(-1, 1, 0), new Vector3(0, 0, 0) }, merged.vertices);
+            Assert.Equal(3, merged.subMeshCount);
             Assert.Equal(new[] { 3, 4, 5 }, merged.GetTriangles(1));
-            Assert.Equal(new[] { red, blue }, body.GetComponent<MeshRenderer>().sharedMaterials);
+            Assert.Equal(new[] { white, red, blue }, body.GetComponent<MeshRenderer>().sharedMaterials);
 
             string photos = Path.Combine(run.Cache, "photos");
             Directory.CreateDirectory(photos);

@@ -78,6 +78,19 @@ public class GameDataTests
         }
     }
 
+    [Fact]
+    public void SaveFileInfoWritesIntoTheCache()
+    {
+        using (GameRun run = new GameRun(android: true))
+        {
+            run.Frames(1);
+            Assert.Equal("saved", run.Lua(@"
+                CGameData.saveFileInfo('info.txt', 'saved')
+                local ok, cache = AssetControl.getCachePath()
+                return select(2, AssetControl.createFileText(cache .. '/info.txt'))"));
+        }
+    }
+
     private static string Key(string path)
     {
         byte[] hash = SHA1.HashData(Encoding.UTF8.GetBytes(path));

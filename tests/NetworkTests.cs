@@ -121,6 +121,8 @@ public class NetworkTests
                 lua.doString("conn:Send('1.2', { b = true, st = { x = 1 }, list = {} })");
                 conn.Process();
                 Assert.Equal(true, lua.doString("return log[4][1] == 'error' and log[4][2] ~= nil"));
+                conn.Process();
+                Assert.Equal(true, lua.doString("return log[5] == nil"));
 
                 object[] bad = (object[])lua.doString("return conn:Init({ ['1.1'] = { { name = 'a', type = 'float', pos = 1 } } }, {}, nil, nil, nil)");
                 Assert.Equal(false, bad[0]);

@@ -28,6 +28,13 @@ public class StartTests
             run.Until(() => run.Output.Contains("main.lua: the game runs"), 3f);
             Assert.Equal(0f, notice.alpha);
         }
+
+        // A scene with no intro panels goes straight on to the entry script.
+        using (GameRun run = new GameRun())
+        {
+            run.Scene.StartAnim.loginInfoAnim = new Transform[0];
+            run.Until(() => run.Output.Contains("main.lua: the game runs"), 1f);
+        }
     }
 
     [Fact]

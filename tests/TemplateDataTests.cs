@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using MySqlConnector;
 using Xunit;
 
@@ -105,7 +106,13 @@ public class TemplateDataTests
     [Fact]
     public void ArtRoleGivesBackTheSignsOfItsArt()
     {
-        Check(@"
+        // A locale that writes 1.5 as 1,5.
+        CultureInfo before = CultureInfo.CurrentCulture, culture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+        culture.NumberFormat.NumberDecimalSeparator = ",";
+        CultureInfo.CurrentCulture = culture;
+        try
+        {
+            Check(@"
             TD.AddArtRoleType(u, 'Hero')
             local parts = { body = TemplateData.ArtTypeBody, head = TemplateData.ArtTypeHead, hair = TemplateData.ArtTypeHair,
                 back = TemplateData.ArtTypeBack, animator = TemplateData.ArtTypeAnimator }
@@ -115,15 +122,20 @@ public class TemplateDataTests
             local r = find(TD.GetArtRoleList(), 'sign', u .. 'r')
             assert(r.art_role_type_sign == u and r.name == 'Role' and r.base_size == 1.5 and r.weapon == u .. 'weapon')
             for part in pairs(parts) do assert(r[part] == u .. part, part) end
-            TD.UpdateArtRole(u .. 'r', u .. 'r2', u, 'Role2', u .. 'head', u .. 'body', u .. 'hair', '', u .. 'weapon', u .. 'animator', 2)
+            TD.UpdateArtRole(u .. 'r', u .. 'r2', u, 'Role2', u .. 'head', u .. 'body', u .. 'hair', '', u .. 'weapon', u .. 'animator', 2.5)
             assert(not find(TD.GetArtRoleList(), 'sign', u .. 'r'))
             r = find(TD.GetArtRoleList(), 'sign', u .. 'r2')
-            assert(r.name == 'Role2' and r.body == u .. 'head' and r.head == u .. 'body' and r.back == nil and r.base_size == 2)
+            assert(r.name == 'Role2' and r.body == u .. 'head' and r.head == u .. 'body' and r.back == nil and r.base_size == 2.5)
             TD.DelArtRole(u .. 'r2')
             assert(not find(TD.GetArtRoleList(), 'sign', u .. 'r2'))
             for part in pairs(parts) do TD.DelArt(u .. part) end
             TD.DelArt(u .. 'weapon')
             TD.DelArtRoleType(u)");
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = before;
+        }
     }
 
     [Fact]

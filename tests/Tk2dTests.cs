@@ -35,6 +35,10 @@ public class Tk2dTests
                 assert(tk2dUITouch.MOUSE_POINTER_FINGER_ID == 9999)
                 local ok, msg = tk2dUITouch(1, 7)
                 assert(ok == false and msg == 'New object failed.')
+                local ok, t = tk2dUITouch()
+                assert(ok and t.fingerId == 0 and t.deltaTime == 0)
+                local ok, hover = tk2dUIHoverItem()
+                hoverItem = hover
 
                 local ok, msg = input:SetFocus(true, 1)
                 assert(ok == false and msg == 'No matched override function to call')
@@ -43,6 +47,7 @@ public class Tk2dTests
 
             input.OnTextChange(input);
             Assert.Equal(true, run.Lua("return changed == input"));
+            Assert.NotNull(((tk2dUIHoverItem)run.Lua("return hoverItem")).gameObject);
         }
     }
 

@@ -176,8 +176,8 @@ public class UpdateTests : IDisposable
             run.Until(() => run.Output.Contains("main: downloaded 2"), 30f);
             ui.setTipSureCance(4, "Diff", "加载资源差异信息失败", "确定", "", null);
             Assert.Equal("Failed to load resource differential information", ui.TxtITInfo.text);
-            ui.setTipSureCance(5, "Version", "获取资源版本信息失败", "确定", "", null);
-            Assert.Equal("Failed to get resource version information", ui.TxtITInfo.text);
+            ui.setTipSureCance(5, "Version", "加载资源版本信息失败", "确定", "", null);
+            Assert.Equal("Failed to load resource version information", ui.TxtITInfo.text);
         }
     }
 }

@@ -62,7 +62,7 @@ namespace UnityEngine
         }
     }
 
-    public class AndroidJavaObject
+    public class AndroidJavaObject : IDisposable
     {
         private readonly Type _class;
         private readonly object _instance;
@@ -98,6 +98,7 @@ namespace UnityEngine
             return (T)f.GetValue(null);
         }
 
+        public void Dispose() { }
     }
 
     public class AndroidJavaClass : AndroidJavaObject

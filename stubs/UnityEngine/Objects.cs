@@ -232,6 +232,19 @@ namespace UnityEngine
             }
         }
 
+        public Matrix4x4 worldToLocalMatrix
+        {
+            get
+            {
+                // The local TRS undone: translation, then rotation, then scale.
+                Vector3 s = localScale;
+                Matrix4x4 local = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(1 / s.x, 1 / s.y, 1 / s.z))
+                    * Matrix4x4.TRS(Vector3.zero, Quaternion.Inverse(localRotation), Vector3.one)
+                    * Matrix4x4.TRS(-localPosition, Quaternion.identity, Vector3.one);
+                return _parent == null ? local : local * _parent.worldToLocalMatrix;
+            }
+        }
+
         public Vector3 position
         {
             get { return _parent == null ? localPosition : _parent.localToWorldMatrix.MultiplyPoint(localPosition); }
