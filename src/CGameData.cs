@@ -182,12 +182,13 @@ public class CGameData : MonoBehaviour {
         }
         MeshFilter[] meshFilters = tran.GetComponentsInChildren<MeshFilter>();
         CombineInstance[] combineInstances = new CombineInstance[meshFilters.Length];
+        // Meshes are placed relative to tran, as the merged mesh is drawn with tran's own transform.
+        Matrix4x4 worldToRoot = tran.worldToLocalMatrix;
 
         for (int i = 0; i < meshFilters.Length; ++i)
         {
             combineInstances[i].mesh = meshFilters[i].sharedMesh;
-            // Relative to tran, as the merged mesh is drawn with tran's own transform.
-            combineInstances[i].transform = tran.worldToLocalMatrix * meshFilters[i].transform.localToWorldMatrix;
+            combineInstances[i].transform = worldToRoot * meshFilters[i].transform.localToWorldMatrix;
             // Deactivating children hides the originals; if tran has a MeshFilter itself, it is
             // deactivated too, and it is reactivated below.
             meshFilters[i].gameObject.SetActive(false);
