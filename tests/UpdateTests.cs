@@ -101,19 +101,25 @@ public class UpdateTests : IDisposable
         }
     }
 
+    /// <summary>Waits for the no-network tip and checks it, then brings the network back and presses sure.</summary>
+    private static void NoNetworkTipThenSure(GameRun run, UILoadAssets ui, string text, string sure)
+    {
+        run.Until(() => ui.TipBox.activeSelf, 30f);
+        Assert.Equal(text, ui.TxtITInfo.text);
+        Assert.Equal(sure, ui.TxtTipSure.text);
+        Assert.False(ui.TipBtnCance.activeSelf);
+
+        Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+        GameScene.Click(ui.TipBtnSure);
+    }
+
     [Fact]
     public void WithoutNetworkOrWhenTheCheckFailsTheTipsShowAndEscapeAsksToQuit()
     {
         using (GameRun run = Start(NetworkReachability.NotReachable))
         {
             UILoadAssets ui = run.Scene.LoadAssets;
-            run.Until(() => ui.TipBox.activeSelf, 30f);
-            Assert.Equal("无网络连接，连接网络后重新尝试", ui.TxtITInfo.text);
-            Assert.Equal("确定", ui.TxtTipSure.text);
-            Assert.False(ui.TipBtnCance.activeSelf);
-
-            Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
-            GameScene.Click(ui.TipBtnSure);
+            NoNetworkTipThenSure(run, ui, "无网络连接，连接网络后重新尝试", "确定");
             Assert.False(ui.TipBox.activeSelf);
             GameScene.Click(ui.TipBtnSure);
             Assert.DoesNotContain("Exception", run.Output);
@@ -166,13 +172,7 @@ public class UpdateTests : IDisposable
             UILoadAssets ui = run.Scene.LoadAssets;
             run.Until(() => ui.MyText.text == "LOAD PHP", 30f);
             Application.internetReachability = NetworkReachability.NotReachable;
-            run.Until(() => ui.TipBox.activeSelf, 30f);
-            Assert.Equal("No network connection, try again after connect.", ui.TxtITInfo.text);
-            Assert.Equal("Yes", ui.TxtTipSure.text);
-            Assert.False(ui.TipBtnCance.activeSelf);
-
-            Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
-            GameScene.Click(ui.TipBtnSure);
+            NoNetworkTipThenSure(run, ui, "No network connection, try again after connect.", "Yes");
             run.Until(() => run.Output.Contains("main: downloaded 2"), 30f);
             ui.setTipSureCance(4, "Diff", "加载资源差异信息失败", "确定", "", null);
             Assert.Equal("Failed to load resource differential information", ui.TxtITInfo.text);
