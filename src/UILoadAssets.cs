@@ -171,7 +171,7 @@ public class UILoadAssets : MonoBehaviour {
         countLoadProgress();
     }
 
-    private void defalutNetLoad()
+    private void defaultNetLoad()
     {
         removeTipType("NetWorkSlow");
         _loadTime = 0f;
@@ -207,11 +207,11 @@ public class UILoadAssets : MonoBehaviour {
         _showTipList = new ArrayList();
         _showTipData = null;
 
-        UIEventListener.Get(TipBtnSure).onClick = suerFunc;
-        UIEventListener.Get(TipBtnCance).onClick = canceFunc;
+        UIEventListener.Get(TipBtnSure).onClick = sureFunc;
+        UIEventListener.Get(TipBtnCance).onClick = cancelFunc;
     }
 
-    private void suerFunc(GameObject obj)
+    private void sureFunc(GameObject obj)
     {
         string sign = (string)this._showTipData["Sign"];
         removeTipType(sign);
@@ -233,7 +233,7 @@ public class UILoadAssets : MonoBehaviour {
         }
     }
 
-    private void canceFunc(GameObject obj)
+    private void cancelFunc(GameObject obj)
     {
         string sign = (string)this._showTipData["Sign"];
         removeTipType(sign);
@@ -251,30 +251,29 @@ public class UILoadAssets : MonoBehaviour {
     /// <param name="errorInfo"></param>
     public void setTipSureCance(int index, string sign, string info, string sure, string cance, string errorInfo)
     {
-        bool b = this.hasTipe(sign);
-        if (b)
+        if (this.hasTip(sign))
         {
             return;
         }
-        Hashtable hashtable = new Hashtable();
-        hashtable.Add("Index", index);
-        hashtable.Add("Sign", sign);
-        hashtable.Add("Sure", sure);
-        hashtable.Add("Cance", cance);
-        hashtable.Add("Info", info);
-        hashtable.Add("ErrorInfo", errorInfo);
-        this._showTipList.Add(hashtable);
+        Hashtable tip = new Hashtable();
+        tip.Add("Index", index);
+        tip.Add("Sign", sign);
+        tip.Add("Sure", sure);
+        tip.Add("Cance", cance);
+        tip.Add("Info", info);
+        tip.Add("ErrorInfo", errorInfo);
+        this._showTipList.Add(tip);
         this.showTipEvent();
         print(_showTipList.Count);
     }
-    public bool hasTipe(string sign)
+    public bool hasTip(string sign)
     {
-        int num = this._showTipList.Count;
-        for (int i = 0; i < num; i++)
+        int count = this._showTipList.Count;
+        for (int i = 0; i < count; i++)
         {
-            Hashtable h = (Hashtable)this._showTipList[i];
-            string b = (string)h["Sign"];
-            if (sign == b)
+            Hashtable tip = (Hashtable)this._showTipList[i];
+            string tipSign = (string)tip["Sign"];
+            if (sign == tipSign)
             {
                 return true;
             }
@@ -287,15 +286,15 @@ public class UILoadAssets : MonoBehaviour {
         int count = this._showTipList.Count;
         for (int i = 0; i < count; i++)
         {
-            Hashtable h = (Hashtable)this._showTipList[i];
-            string b = (string)h["Sign"];
-            if (b == sign)
+            Hashtable tip = (Hashtable)this._showTipList[i];
+            string tipSign = (string)tip["Sign"];
+            if (tipSign == sign)
             {
                 this._showTipList.RemoveAt(i);
                 if (this._showTipData != null)
                 {
-                    string b2 = (string)this._showTipData["Sign"];
-                    if (b2 == sign)
+                    string shownSign = (string)this._showTipData["Sign"];
+                    if (shownSign == sign)
                     {
                         this._showTipData = null;
                         if (this._showTipList.Count <= 0)
@@ -315,57 +314,57 @@ public class UILoadAssets : MonoBehaviour {
 
     public void showTipEvent()
     {
-        Hashtable hashtable = null;
+        Hashtable top = null;
         int count = this._showTipList.Count;
         for (int i = 0; i < count; i++)
         {
-            if (hashtable == null)
+            if (top == null)
             {
-                hashtable = (Hashtable)this._showTipList[i];
+                top = (Hashtable)this._showTipList[i];
             }
             else
             {
-                Hashtable hashtable2 = (Hashtable)this._showTipList[i];
-                int num = (int)hashtable2["Index"];
-                int num2 = (int)hashtable["Index"];
-                if (num > num2)
+                Hashtable tip = (Hashtable)this._showTipList[i];
+                int index = (int)tip["Index"];
+                int topIndex = (int)top["Index"];
+                if (index > topIndex)
                 {
-                    hashtable = hashtable2;
+                    top = tip;
                 }
             }
         }
         if (this._showTipData != null)
         {
-            string text = (string)this._showTipData["Sign"];
-            string text2 = (string)hashtable["Sign"];
-            if (text == text2)
+            string shownSign = (string)this._showTipData["Sign"];
+            string topSign = (string)top["Sign"];
+            if (shownSign == topSign)
             {
                 return;
             }
         }
-        this._showTipData = hashtable;
+        this._showTipData = top;
         this.TipBox.SetActive(true);
         this.TipBtnSure.SetActive(true);
         this.TipBtnCance.SetActive(true);
-        string text3 = (string)this._showTipData["Sign"];
-        string lang = getLang((string)this._showTipData["Cance"]);
-        string lang2 = getLang((string)this._showTipData["Sure"]);
-        string lang3 = getLang((string)this._showTipData["Info"]);
-        if (text3 == "CheckStateInitForData")
+        string sign = (string)this._showTipData["Sign"];
+        string cance = getLang((string)this._showTipData["Cance"]);
+        string sure = getLang((string)this._showTipData["Sure"]);
+        string info = getLang((string)this._showTipData["Info"]);
+        if (sign == "CheckStateInitForData")
         {
-            lang3 = lang3.Replace("{0}", this._loadSize.ToString("0.00"));
+            info = info.Replace("{0}", this._loadSize.ToString("0.00"));
         }
-        lang3 += (string)this._showTipData["ErrorInfo"];
-        this.TxtITInfo.text = lang3;
-        this.TxtTipCance.text = lang;
-        this.TxtTipSure.text = lang2;
+        info += (string)this._showTipData["ErrorInfo"];
+        this.TxtITInfo.text = info;
+        this.TxtTipCance.text = cance;
+        this.TxtTipSure.text = sure;
         this.TipBlack.height = 320;
-        if (lang != "" && lang2 != "")
+        if (cance != "" && sure != "")
         {
             this.TipBtnCance.transform.localPosition = new Vector3(-126f, -110f, 0f);
             this.TipBtnSure.transform.localPosition = new Vector3(126f, -110f, 0f);
         }
-        else if (lang == "" && lang2 == "")
+        else if (cance == "" && sure == "")
         {
             this.TipBlack.height = 190;
             this.TipBtnSure.SetActive(false);
@@ -373,11 +372,11 @@ public class UILoadAssets : MonoBehaviour {
         }
         else
         {
-            if (lang2 == "")
+            if (sure == "")
             {
                 this.TipBtnSure.SetActive(false);
             }
-            if (lang == "")
+            if (cance == "")
             {
                 this.TipBtnCance.SetActive(false);
             }
@@ -405,8 +404,7 @@ public class UILoadAssets : MonoBehaviour {
     private void checkLoadNet(LuaFunction func)
     {
         this.MyGameObj.SetActive(true);
-        string url = "";
-        url = CGameData.AndroidVersion;
+        string url = CGameData.AndroidVersion;
         print("检查版本uri:" + url);
         StartCoroutine(this.loadCheckPhp(url, func));
     }
@@ -490,24 +488,21 @@ public class UILoadAssets : MonoBehaviour {
             Debug.Log(files[i]);
         }
 
-        long size = 0;
         DirectoryInfo dirInfo = new DirectoryInfo(path);
-        foreach (FileInfo fileInfo2 in dirInfo.GetFiles())
+        foreach (FileInfo fileInfo in dirInfo.GetFiles())
         {
-            Debug.Log("尺寸:" + fileInfo2.Length + " 文件:" + fileInfo2.Name);
+            Debug.Log("尺寸:" + fileInfo.Length + " 文件:" + fileInfo.Name);
         }
 
-        string[] files2 = Directory.GetFiles(path);
-        for (int i = 0; i < files2.Length; i++)
+        files = Directory.GetFiles(path);
+        for (int i = 0; i < files.Length; i++)
         {
-            string item = files2[i];
-            File.Delete(item);
+            File.Delete(files[i]);
         }
         string[] dirs = Directory.GetDirectories(path);
         for (int i = 0; i < dirs.Length; i++)
         {
-            string item2 = dirs[i];
-            this.clearFiles(item2);
+            this.clearFiles(dirs[i]);
         }
     }
 
@@ -525,13 +520,12 @@ public class UILoadAssets : MonoBehaviour {
             len += fileInfo.Length;
         }
 
-        DirectoryInfo dii = new DirectoryInfo(dirPath);
-        DirectoryInfo[] array = dii.GetDirectories();
-        if (array.Length > 0)
+        DirectoryInfo[] subDirs = di.GetDirectories();
+        if (subDirs.Length > 0)
         {
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < subDirs.Length; i++)
             {
-                len += this.GetDirectoryLength(array[i].FullName);
+                len += this.GetDirectoryLength(subDirs[i].FullName);
             }
         }
         return len;
@@ -541,9 +535,7 @@ public class UILoadAssets : MonoBehaviour {
     {
         print("load php");
         MyText.text = "LOAD PHP";
-        string url = "";
-
-        url = CGameData.AndroidPhp;
+        string url = CGameData.AndroidPhp;
 
         print(url);
         WWW www = new WWW(url);
@@ -709,8 +701,7 @@ public class UILoadAssets : MonoBehaviour {
 
     private string getLocaInfo(string path)
     {
-        string info = File.ReadAllText(path);
-        return info;
+        return File.ReadAllText(path);
     }
 
     private void renderLocaInfo(string info)
@@ -813,7 +804,7 @@ public class UILoadAssets : MonoBehaviour {
                     {
                         data["Version"] = version;
                         data["State"] = "Load";
-                        this._loadSize += (float)size;
+                        this._loadSize += size;
                     }
                     else
                     {
@@ -826,7 +817,7 @@ public class UILoadAssets : MonoBehaviour {
                     data.Add("State", "Load");
                     data.Add("Version", version);
                     data.Add("Path", sign); //添加路径
-                    this._loadSize += (float)size;
+                    this._loadSize += size;
                     this._locaAssetData.Add(sign, data);
                 }
                 AssetControl.LoadNetList.Add(sign);//将需要网络加载的文件  添加到
@@ -916,19 +907,19 @@ public class UILoadAssets : MonoBehaviour {
 
     private void clearStart()
     {
-        this.MyLoadSprite.width = (int)Math.Floor((double)((705f * (float)this._clearNum / (float)this._maxClearNum)));
+        this.MyLoadSprite.width = (int)Math.Floor(705f * this._clearNum / this._maxClearNum);
         if (this._clearNum < this._maxClearNum)
         {
-            Hashtable hashtable = (Hashtable)this._clearList[this._clearNum];
-            string text = (string)hashtable["Path"];
-            string text2 = this._fileDirUrl + "/" + text;
-            if (File.Exists(text2))
+            Hashtable data = (Hashtable)this._clearList[this._clearNum];
+            string path = (string)data["Path"];
+            string url = this._fileDirUrl + "/" + path;
+            if (File.Exists(url))
             {
-                File.Delete(text2);
+                File.Delete(url);
             }
             this._clearNum++;
             this.MyText.text = this._clearNum + "/" + this._maxClearNum;
-            base.Invoke("clearStart", 0.0001f);
+            this.Invoke("clearStart", 0.0001f);
         }
         else
         {
@@ -942,20 +933,12 @@ public class UILoadAssets : MonoBehaviour {
     //==下载相关==
     private void initLoadVersion()
     {
-        float num = (float)(this._maxLoadNum - this._loadList.Count) / (float)this._maxLoadNum;
         if (this._loadList.Count > 0)
         {
-            Hashtable hashtable = (Hashtable)this._loadList[0];
-            this._baseUrl = (string)hashtable["Path"];
-            string text = (string)hashtable["State"];
-            int num2 = (int)hashtable["Version"];
-            this._loadUrl = CGameData.getTargetURL(string.Concat(new object[]
-			{
-				"/Version/",
-				num2,
-				"/",
-				this._baseUrl
-			}));
+            Hashtable data = (Hashtable)this._loadList[0];
+            this._baseUrl = (string)data["Path"];
+            int version = (int)data["Version"];
+            this._loadUrl = CGameData.getTargetURL("/Version/" + version + "/" + this._baseUrl);
             this._zipUrl = this._fileDirUrl + "/" + this._baseUrl;
             StartCoroutine(this.loadAsset(1));
         }
@@ -966,7 +949,7 @@ public class UILoadAssets : MonoBehaviour {
             this._loadList = null;
             this.MyText.text = "Save Version";
             this.saveVersion();
-            this.defalutNetLoad();
+            this.defaultNetLoad();
             this._loadTime = -1f;
             this.Invoke("loadEnd", 0.2f);
         }
@@ -996,7 +979,7 @@ public class UILoadAssets : MonoBehaviour {
         }
         else
         {
-            this.defalutNetLoad();
+            this.defaultNetLoad();
             byte[] dataBytes = this._www.bytes;
             this._www.Dispose();
             this._www = null;
@@ -1007,13 +990,13 @@ public class UILoadAssets : MonoBehaviour {
     private void changeWWWByte(byte[] bytes, bool isLock)
     {
         string[] arr = this._zipUrl.Split('/');
-        string text = this._zipUrl + "_file";
-        string text2 = text.Replace(arr[arr.Length - 1] + "_file", "");
-        if (!Directory.Exists(text2))
+        string marked = this._zipUrl + "_file";
+        string dir = marked.Replace(arr[arr.Length - 1] + "_file", "");
+        if (!Directory.Exists(dir))
         {
-            Directory.CreateDirectory(text2);
+            Directory.CreateDirectory(dir);
         }
-            File.WriteAllBytes(this._zipUrl, bytes);
+        File.WriteAllBytes(this._zipUrl, bytes);
         this._loadEnd = true;
         this._loadList.RemoveAt(0);
         if (isLock)
@@ -1032,23 +1015,23 @@ public class UILoadAssets : MonoBehaviour {
         {
             return;
         }
-        int num = this._maxLoadNum - this._loadList.Count;
+        int loaded = this._maxLoadNum - this._loadList.Count;
         //this._www.progress 没有百分百 0.99~0.996 
-        float num2 = ((float)num + this._www.progress) / (float)this._maxLoadNum;
-        if (num2 <= 0f)
+        float ratio = (loaded + this._www.progress) / this._maxLoadNum;
+        if (ratio <= 0f)
         {
-            num2 = 0f;
+            ratio = 0f;
         }
-        if (num2 > 1f)
+        if (ratio > 1f)
         {
-            num2 = 1f;
+            ratio = 1f;
         }
-        this.MyText.text = this._loadSigncn + " " + Math.Floor((double)(num2 * 100f)) + "%";
-        this.MyLoadSprite.width = (int)(705f * num2);
-        if (this._loadRatio != num2)
+        this.MyText.text = this._loadSigncn + " " + Math.Floor(ratio * 100f) + "%";
+        this.MyLoadSprite.width = (int)(705f * ratio);
+        if (this._loadRatio != ratio)
         {
-            this.defalutNetLoad();
-            this._loadRatio = num2;
+            this.defaultNetLoad();
+            this._loadRatio = ratio;
         }
     }
 
@@ -1057,24 +1040,17 @@ public class UILoadAssets : MonoBehaviour {
     {
         CGameData.LocalNetVersion = this._netVersion;
         string text = this._netVersion.ToString();
-        ArrayList arrayList = new ArrayList(this._locaAssetData.Keys);
-        int count = arrayList.Count;
+        ArrayList keys = new ArrayList(this._locaAssetData.Keys);
+        int count = keys.Count;
         for (int i = 0; i < count; i++)
         {
-            string text2 = (string)arrayList[i];
-            Hashtable hashtable = this._locaAssetData[text2];
-            string text3 = (string)hashtable["State"];
-            if (text3 != "Clear")
+            string path = (string)keys[i];
+            Hashtable data = this._locaAssetData[path];
+            string state = (string)data["State"];
+            if (state != "Clear")
             {
-                int num = (int)hashtable["Version"];
-                text = string.Concat(new object[]
-				{
-					text,
-					"|",
-					text2,
-					",",
-					num
-				});
+                int version = (int)data["Version"];
+                text = text + "|" + path + "," + version;
             }
         }
         File.WriteAllText(this._fileDirUrl + "/version.txt", text);
