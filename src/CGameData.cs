@@ -130,7 +130,7 @@ public class CGameData : MonoBehaviour {
         List<Transform> bones = new List<Transform>();
         SkinnedMeshRenderer[] smr = tran.GetComponentsInChildren<SkinnedMeshRenderer>();
         int Size = smr.Length;
-        int index = 0;
+        int merged = 0;
         for (int i = 0; i < Size; i++)
         {
             SkinnedMeshRenderer skin = smr[i];
@@ -153,12 +153,12 @@ public class CGameData : MonoBehaviour {
                 }
                 skin.enabled = false;
                 skin.gameObject.SetActive(false);
-                index += 1;
+                merged += 1;
             }
         }
 
         // If nothing was merged, no renderer is added to tran.
-        if (index <= 0)
+        if (merged <= 0)
             return;
 
         SkinnedMeshRenderer render = tran.gameObject.AddComponent<SkinnedMeshRenderer>();
@@ -210,16 +210,14 @@ public class CGameData : MonoBehaviour {
 
     public static string getTargetURL(string url)
     {
-        string ceue = string.Empty;
         // Always prefixes "Android", whatever the running platform.
-        ceue = "Android";
-        string newUrl = ceue + url;
+        string newUrl = "Android" + url;
         return getURL(newUrl);
     }
 
     public static string getURL(string newUrl)
     {
-        string sh = getSh1Url(newUrl);
+        string key = getSha1Key(newUrl);
         string[] fileArr = newUrl.Split(new char[] { '/' });
         string tempFileName = fileArr[fileArr.Length - 1];
         string aType = "file";
@@ -227,31 +225,28 @@ public class CGameData : MonoBehaviour {
         // A file listed in the diff table maps to "file/<id>/<name>". Otherwise the folder path is
         // hashed and looked up in the index table, giving "tree/<id>/<name>"; a missing folder key
         // throws KeyNotFoundException.
-        if (!versionDiffData.ContainsKey(sh))
+        if (!versionDiffData.ContainsKey(key))
         {
             string newTempUrl = newUrl + "_file";
             // Strips "/<name>" from the end, so "Android/ui/a.png" becomes "Android/ui". The
             // "_file" suffix stops an earlier match on the same text.
             string temp = newTempUrl.Replace("/" + tempFileName + "_file", string.Empty);
-            sh = getSh1Url(temp);
-            returnData = versionIndexData[sh];
+            key = getSha1Key(temp);
+            returnData = versionIndexData[key];
             aType = "tree";
         }
         else
         {
-            returnData = versionDiffData[sh];
+            returnData = versionDiffData[key];
         }
-        string seUrl = CDN_URL + aType + "/" + returnData + "/" + tempFileName;
-        return seUrl;
+        return CDN_URL + aType + "/" + returnData + "/" + tempFileName;
     }
 
 
-    private static string getSh1Url(string url)
+    private static string getSha1Key(string url)
     {
-        string aSh1 = SHA1_Encrypt(url);
         // Keys are the first 10 hex characters of the SHA1, so different paths can share a key.
-        string replaceUrl = aSh1.Substring(0, 10);
-        return replaceUrl;
+        return SHA1_Encrypt(url).Substring(0, 10);
     }
 
     /// <summary>
@@ -396,8 +391,7 @@ public class CGameData : MonoBehaviour {
             {
                 
             }
-            Texture2D aText = aWWW.texture;
-            pngArr[i] = aText;
+            pngArr[i] = aWWW.texture;
         }
         return pngArr;
     }
