@@ -109,29 +109,29 @@ public class TestMap : MonoBehaviour
         WarLayer.position = new Vector3(tmpScreen.x - (Time.deltaTime * Speed), tmpScreen.y, tmpScreen.z);
     }
 
-    private AddEffect[] _childLuaUI;
+    private AddEffect[] _addEffects;
     public void getChildLua()
     {
         // true also collects AddEffect on inactive children.
-        _childLuaUI = MyTransform.GetComponentsInChildren<AddEffect>(true);
+        _addEffects = MyTransform.GetComponentsInChildren<AddEffect>(true);
     }
 
     //清除添加效果
     public void clearAddEffect()
     {
-        for(int max=_childLuaUI.Length,i=0;i<max;i++)
+        for(int max=_addEffects.Length,i=0;i<max;i++)
         {
-            var lua = _childLuaUI[i];
-            lua.clear();
+            var effect = _addEffects[i];
+            effect.clear();
         }
 
-        _childLuaUI = null;
+        _addEffects = null;
     }
 
     public AddEffect[] getHasAddEffect()
     {
         // Null after clear.
-        return _childLuaUI;
+        return _addEffects;
     }
 }
 
