@@ -81,7 +81,7 @@ public class LuaUI : MonoBehaviour
         _isInit = true;
         _myGameObj = gameObject;
         _myTransform = transform;
-        string name = ((UnityEngine.Object)_myGameObj).name;
+        string name = _myGameObj.name;
         name = changeName(name);
         string[] _names = name.Split(new char[] { '-' });
         // The sign is the part of the cleaned name before the first '-'.
@@ -139,9 +139,9 @@ public class LuaUI : MonoBehaviour
     public void getChildLua()
     {
         // The search includes inactive objects and this object itself, if it carries a LuaUI.
-        LuaUI[] luaUICompent = this.MyTransform.GetComponentsInChildren<LuaUI>(true);
+        LuaUI[] children = this.MyTransform.GetComponentsInChildren<LuaUI>(true);
         this._childLuaUI = new Dictionary<string, LuaUI>();
-        this.initChildLua(luaUICompent);
+        this.initChildLua(children);
     }
 
     public void clear()
@@ -279,15 +279,15 @@ public class LuaUI : MonoBehaviour
     {
         for (int i = 0, len = luaUI.Length; i < len; i++)
         {
-            LuaUI compent = luaUI[i];
-            compent.init();
+            LuaUI child = luaUI[i];
+            child.init();
             // When signs collide, the first child found wins and later ones are still initialised
             // but unreachable by getUI.
-            if (this._childLuaUI.ContainsKey(compent.MySign))
+            if (this._childLuaUI.ContainsKey(child.MySign))
             {
                 continue;
             }
-            this._childLuaUI.Add(compent.MySign, compent);
+            this._childLuaUI.Add(child.MySign, child);
         }
     }
     public void clearChildLua()
@@ -296,8 +296,8 @@ public class LuaUI : MonoBehaviour
         for (int i = 0, len = keys.Count; i < len; i++)
         {
             string key = (string)keys[i];
-            LuaUI compent = this._childLuaUI[key];
-            compent.clear();
+            LuaUI child = this._childLuaUI[key];
+            child.clear();
         }
 
     }
