@@ -34,10 +34,10 @@ public class AddPrticleScaler : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		contrilScale ();
+		controlScale ();
     }
 
-	private void contrilScale()
+	private void controlScale()
 	{
 		if(_pslist==null || _localScale==scale || Camera.main == null)
 		{

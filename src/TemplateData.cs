@@ -283,12 +283,12 @@ public static class TemplateData
 	{
 		// The weapon row is inserted first so that its id can become parent_id of the two hand
 		// rows.
-		int weapone_id = InsertArt (ArtTypeWeapon, sign, name, 0, string.Empty);
+		int weapon_id = InsertArt (ArtTypeWeapon, sign, name, 0, string.Empty);
 	    // The hand rows take the weapon sign with an RHand or LHand suffix, so DelArt on the
 	    // weapon sign removes them by parent_id and not by sign.
-	    InsertArt (ArtTypeWeapon, sign + "RHand",name + "右", weapone_id, r_hand);
-		InsertArt (ArtTypeWeapon, sign +  "LHand",name + "左", weapone_id, l_hand);
-		return weapone_id;
+	    InsertArt (ArtTypeWeapon, sign + "RHand",name + "右", weapon_id, r_hand);
+		InsertArt (ArtTypeWeapon, sign +  "LHand",name + "左", weapon_id, l_hand);
+		return weapon_id;
 	}
 	/// <summary>
 	/// 添加动作美术资源
