@@ -20,12 +20,10 @@ public class Compress
     /// <param name="dirPath"></param>
     public static void Zip(string filename, string directory)
     {
-        FastZip fz = null;
-        fz = new FastZip();
+        FastZip fz = new FastZip();
         fz.CreateEmptyDirectories = true;
         // Recursive, with no file filter, so every file under directory is packed.
         fz.CreateZip(filename, directory, true, string.Empty);
-        fz = null;
     }
 
     /// <summary>

@@ -49,8 +49,7 @@ public class MobieInterface{
         if (is4G())
         {
            // Cellular strength is converted to bars, while Wi-Fi strength is returned raw.
-           int vl = GetSignalLevel(GetTeleSignalStrength());
-           return vl;
+           return GetSignalLevel(GetTeleSignalStrength());
         }
         // -1 when there is no network.
         return -1;
@@ -98,8 +97,7 @@ public class MobieInterface{
             string packageName = "com.rennevo.projectf.mobieinterface." + className;
             using (AndroidJavaObject myClass = new AndroidJavaObject(packageName))
             {
-                int resultValue = myClass.CallStatic<int>(methodName, args);
-                return resultValue;
+                return myClass.CallStatic<int>(methodName, args);
             }
         }
         catch (Exception e)
