@@ -12,7 +12,7 @@ public class Lua_VirturalConn : LuaObject {
 		try {
 			VirturalConn o;
 			Fastway.Conn a1;
-			checkType<Fastway.Conn>(l,2,out a1);
+			checkType(l,2,out a1);
 			o=new VirturalConn(a1);
 			pushValue(l,true);
 			pushValue(l,o);
