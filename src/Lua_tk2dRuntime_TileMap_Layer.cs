@@ -660,37 +660,37 @@ public class Lua_tk2dRuntime_TileMap_Layer : SLua.LuaObject {
 		SLua.LuaObject.getTypeTable(l,"tk2dRuntime.TileMap.Layer");
 		// Methods are registered under the names of their delegates, so renaming a callback
 		// renames it for Lua too.
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(Init));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(Create));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(GetChunkData));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(GetChunk));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(DestroyGameData));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(GetTile));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(GetTileFlags));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(GetRawTile));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(SetTile));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(SetTileFlags));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(ClearTile));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(SetRawTile));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(Optimize));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(OptimizeIncremental));
-		SLua.LuaObject.addMember(l,new LuaInterface.LuaCSFunction(ClearDirtyFlag));
+		SLua.LuaObject.addMember(l,Init);
+		SLua.LuaObject.addMember(l,Create);
+		SLua.LuaObject.addMember(l,GetChunkData);
+		SLua.LuaObject.addMember(l,GetChunk);
+		SLua.LuaObject.addMember(l,DestroyGameData);
+		SLua.LuaObject.addMember(l,GetTile);
+		SLua.LuaObject.addMember(l,GetTileFlags);
+		SLua.LuaObject.addMember(l,GetRawTile);
+		SLua.LuaObject.addMember(l,SetTile);
+		SLua.LuaObject.addMember(l,SetTileFlags);
+		SLua.LuaObject.addMember(l,ClearTile);
+		SLua.LuaObject.addMember(l,SetRawTile);
+		SLua.LuaObject.addMember(l,Optimize);
+		SLua.LuaObject.addMember(l,OptimizeIncremental);
+		SLua.LuaObject.addMember(l,ClearDirtyFlag);
 		// Properties pass a getter and a setter, and the trailing true marks them as instance
 		// members.
-		SLua.LuaObject.addMember(l,"hash",new LuaInterface.LuaCSFunction(get_hash),new LuaInterface.LuaCSFunction(set_hash),true);
-		SLua.LuaObject.addMember(l,"spriteChannel",new LuaInterface.LuaCSFunction(get_spriteChannel),new LuaInterface.LuaCSFunction(set_spriteChannel),true);
-		SLua.LuaObject.addMember(l,"width",new LuaInterface.LuaCSFunction(get_width),new LuaInterface.LuaCSFunction(set_width),true);
-		SLua.LuaObject.addMember(l,"height",new LuaInterface.LuaCSFunction(get_height),new LuaInterface.LuaCSFunction(set_height),true);
-		SLua.LuaObject.addMember(l,"numColumns",new LuaInterface.LuaCSFunction(get_numColumns),new LuaInterface.LuaCSFunction(set_numColumns),true);
-		SLua.LuaObject.addMember(l,"numRows",new LuaInterface.LuaCSFunction(get_numRows),new LuaInterface.LuaCSFunction(set_numRows),true);
-		SLua.LuaObject.addMember(l,"divX",new LuaInterface.LuaCSFunction(get_divX),new LuaInterface.LuaCSFunction(set_divX),true);
-		SLua.LuaObject.addMember(l,"divY",new LuaInterface.LuaCSFunction(get_divY),new LuaInterface.LuaCSFunction(set_divY),true);
-		SLua.LuaObject.addMember(l,"gameObject",new LuaInterface.LuaCSFunction(get_gameObject),new LuaInterface.LuaCSFunction(set_gameObject),true);
+		SLua.LuaObject.addMember(l,"hash",get_hash,set_hash,true);
+		SLua.LuaObject.addMember(l,"spriteChannel",get_spriteChannel,set_spriteChannel,true);
+		SLua.LuaObject.addMember(l,"width",get_width,set_width,true);
+		SLua.LuaObject.addMember(l,"height",get_height,set_height,true);
+		SLua.LuaObject.addMember(l,"numColumns",get_numColumns,set_numColumns,true);
+		SLua.LuaObject.addMember(l,"numRows",get_numRows,set_numRows,true);
+		SLua.LuaObject.addMember(l,"divX",get_divX,set_divX,true);
+		SLua.LuaObject.addMember(l,"divY",get_divY,set_divY,true);
+		SLua.LuaObject.addMember(l,"gameObject",get_gameObject,set_gameObject,true);
 		// A null setter makes the property read only in Lua.
-		SLua.LuaObject.addMember(l,"IsEmpty",new LuaInterface.LuaCSFunction(get_IsEmpty),null,true);
-		SLua.LuaObject.addMember(l,"NumActiveChunks",new LuaInterface.LuaCSFunction(get_NumActiveChunks),null,true);
+		SLua.LuaObject.addMember(l,"IsEmpty",get_IsEmpty,null,true);
+		SLua.LuaObject.addMember(l,"NumActiveChunks",get_NumActiveChunks,null,true);
 		// This call must come after all addMember calls. It binds the constructor, so calling the
 		// type from Lua runs constructor above.
-		SLua.LuaObject.createTypeMetatable(l,new LuaInterface.LuaCSFunction(constructor), typeof(tk2dRuntime.TileMap.Layer));
+		SLua.LuaObject.createTypeMetatable(l,constructor, typeof(tk2dRuntime.TileMap.Layer));
 	}
 }

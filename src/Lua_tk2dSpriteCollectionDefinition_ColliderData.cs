@@ -184,15 +184,15 @@ public class Lua_tk2dSpriteCollectionDefinition_ColliderData : SLua.LuaObject {
         SLua.LuaObject.getTypeTable(l, "tk2dSpriteCollectionDefinition.ColliderData");
         // Without a name, addMember takes the Lua name from the delegate's method name, so
         // renaming CopyFrom or CompareTo renames them in Lua.
-        SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(CopyFrom));
-        SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(CompareTo));
-        SLua.LuaObject.addMember(l, "name", new LuaInterface.LuaCSFunction(get_name), new LuaInterface.LuaCSFunction(set_name), true);
-        SLua.LuaObject.addMember(l, "type", new LuaInterface.LuaCSFunction(get_type), new LuaInterface.LuaCSFunction(set_type), true);
-        SLua.LuaObject.addMember(l, "origin", new LuaInterface.LuaCSFunction(get_origin), new LuaInterface.LuaCSFunction(set_origin), true);
-        SLua.LuaObject.addMember(l, "size", new LuaInterface.LuaCSFunction(get_size), new LuaInterface.LuaCSFunction(set_size), true);
-        SLua.LuaObject.addMember(l, "angle", new LuaInterface.LuaCSFunction(get_angle), new LuaInterface.LuaCSFunction(set_angle), true);
+        SLua.LuaObject.addMember(l, CopyFrom);
+        SLua.LuaObject.addMember(l, CompareTo);
+        SLua.LuaObject.addMember(l, "name", get_name, set_name, true);
+        SLua.LuaObject.addMember(l, "type", get_type, set_type, true);
+        SLua.LuaObject.addMember(l, "origin", get_origin, set_origin, true);
+        SLua.LuaObject.addMember(l, "size", get_size, set_size, true);
+        SLua.LuaObject.addMember(l, "angle", get_angle, set_angle, true);
         // Must run last, because it finishes the table with the members already added and attaches
         // the constructor.
-        SLua.LuaObject.createTypeMetatable(l, new LuaInterface.LuaCSFunction(constructor), typeof(tk2dSpriteCollectionDefinition.ColliderData));
+        SLua.LuaObject.createTypeMetatable(l, constructor, typeof(tk2dSpriteCollectionDefinition.ColliderData));
     }
 }

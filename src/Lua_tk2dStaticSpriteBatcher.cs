@@ -295,18 +295,18 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	public static void reg(IntPtr l)
 	{
 		LuaObject.getTypeTable(l, "tk2dStaticSpriteBatcher");
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.CheckFlag));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.SetFlag));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.UpdateMatrices));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.Build));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.UsesSpriteCollection));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.ForceBuild));
+		LuaObject.addMember(l, CheckFlag);
+		LuaObject.addMember(l, SetFlag);
+		LuaObject.addMember(l, UpdateMatrices);
+		LuaObject.addMember(l, Build);
+		LuaObject.addMember(l, UsesSpriteCollection);
+		LuaObject.addMember(l, ForceBuild);
 		// Static, which matches the getter and setter ignoring self.
-		LuaObject.addMember(l, "CURRENT_VERSION", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_CURRENT_VERSION), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_CURRENT_VERSION), false);
-		LuaObject.addMember(l, "version", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_version), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_version), true);
-		LuaObject.addMember(l, "batchedSprites", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_batchedSprites), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_batchedSprites), true);
-		LuaObject.addMember(l, "allTextMeshData", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_allTextMeshData), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_allTextMeshData), true);
-		LuaObject.addMember(l, "spriteCollection", new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.get_spriteCollection), new LuaCSFunction(Lua_tk2dStaticSpriteBatcher.set_spriteCollection), true);
+		LuaObject.addMember(l, "CURRENT_VERSION", get_CURRENT_VERSION, set_CURRENT_VERSION, false);
+		LuaObject.addMember(l, "version", get_version, set_version, true);
+		LuaObject.addMember(l, "batchedSprites", get_batchedSprites, set_batchedSprites, true);
+		LuaObject.addMember(l, "allTextMeshData", get_allTextMeshData, set_allTextMeshData, true);
+		LuaObject.addMember(l, "spriteCollection", get_spriteCollection, set_spriteCollection, true);
 		// Setting MonoBehaviour as the parent lets scripts reach inherited members through this
 		// type's metatable.
 		LuaObject.createTypeMetatable(l, null, typeof(tk2dStaticSpriteBatcher), typeof(MonoBehaviour));

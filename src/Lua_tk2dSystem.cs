@@ -187,16 +187,16 @@ public class Lua_tk2dSystem : LuaObject
 	public static void reg(IntPtr l)
 	{
 		LuaObject.getTypeTable(l, "tk2dSystem");
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dSystem.GetAssetPlatform_s));
-		LuaObject.addMember(l, "guidPrefix", new LuaCSFunction(Lua_tk2dSystem.get_guidPrefix), null, false);
-		LuaObject.addMember(l, "assetName", new LuaCSFunction(Lua_tk2dSystem.get_assetName), null, false);
-		LuaObject.addMember(l, "assetFileName", new LuaCSFunction(Lua_tk2dSystem.get_assetFileName), null, false);
+		LuaObject.addMember(l, GetAssetPlatform_s);
+		LuaObject.addMember(l, "guidPrefix", get_guidPrefix, null, false);
+		LuaObject.addMember(l, "assetName", get_assetName, null, false);
+		LuaObject.addMember(l, "assetFileName", get_assetFileName, null, false);
 		// Only assetPlatforms is registered as an instance member (true); the rest are static.
-		LuaObject.addMember(l, "assetPlatforms", new LuaCSFunction(Lua_tk2dSystem.get_assetPlatforms), new LuaCSFunction(Lua_tk2dSystem.set_assetPlatforms), true);
-		LuaObject.addMember(l, "inst", new LuaCSFunction(Lua_tk2dSystem.get_inst), null, false);
-		LuaObject.addMember(l, "inst_NoCreate", new LuaCSFunction(Lua_tk2dSystem.get_inst_NoCreate), null, false);
-		LuaObject.addMember(l, "CurrentPlatform", new LuaCSFunction(Lua_tk2dSystem.get_CurrentPlatform), new LuaCSFunction(Lua_tk2dSystem.set_CurrentPlatform), false);
-		LuaObject.addMember(l, "OverrideBuildMaterial", new LuaCSFunction(Lua_tk2dSystem.get_OverrideBuildMaterial), null, false);
+		LuaObject.addMember(l, "assetPlatforms", get_assetPlatforms, set_assetPlatforms, true);
+		LuaObject.addMember(l, "inst", get_inst, null, false);
+		LuaObject.addMember(l, "inst_NoCreate", get_inst_NoCreate, null, false);
+		LuaObject.addMember(l, "CurrentPlatform", get_CurrentPlatform, set_CurrentPlatform, false);
+		LuaObject.addMember(l, "OverrideBuildMaterial", get_OverrideBuildMaterial, null, false);
 		// Setting ScriptableObject as the parent lets scripts reach inherited members.
 		LuaObject.createTypeMetatable(l, null, typeof(tk2dSystem), typeof(ScriptableObject));
 	}

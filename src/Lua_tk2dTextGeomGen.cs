@@ -179,13 +179,13 @@ public class Lua_tk2dTextGeomGen : LuaObject
 	public static void reg(IntPtr l)
 	{
 		LuaObject.getTypeTable(l, "tk2dTextGeomGen");
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.Data_s));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.GetMeshDimensionsForString_s));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.GetYAnchorForHeight_s));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.GetXAnchorForWidth_s));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.GetTextMeshGeomDesc_s));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.SetTextMeshGeom_s));
-		LuaObject.addMember(l, new LuaCSFunction(Lua_tk2dTextGeomGen.SetTextMeshIndices_s));
+		LuaObject.addMember(l, Data_s);
+		LuaObject.addMember(l, GetMeshDimensionsForString_s);
+		LuaObject.addMember(l, GetYAnchorForHeight_s);
+		LuaObject.addMember(l, GetXAnchorForWidth_s);
+		LuaObject.addMember(l, GetTextMeshGeomDesc_s);
+		LuaObject.addMember(l, SetTextMeshGeom_s);
+		LuaObject.addMember(l, SetTextMeshIndices_s);
 		// No parent type and no constructor are given, so scripts use only the static functions.
 		LuaObject.createTypeMetatable(l, null, typeof(tk2dTextGeomGen));
 	}

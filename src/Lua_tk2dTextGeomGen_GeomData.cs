@@ -28,6 +28,6 @@ public class Lua_tk2dTextGeomGen_GeomData : LuaObject
 		LuaObject.getTypeTable(l, "tk2dTextGeomGen.GeomData");
 		// Registering the constructor here lets scripts create GeomData values to pass to the
 		// tk2dTextGeomGen functions.
-		LuaObject.createTypeMetatable(l, new LuaCSFunction(Lua_tk2dTextGeomGen_GeomData.constructor), typeof(tk2dTextGeomGen.GeomData));
+		LuaObject.createTypeMetatable(l, constructor, typeof(tk2dTextGeomGen.GeomData));
 	}
 }

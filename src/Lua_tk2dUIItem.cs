@@ -489,36 +489,36 @@ public class Lua_tk2dUIItem : SLua.LuaObject {
 		SLua.LuaObject.getTypeTable(l, "tk2dUIItem");
 		// Method entries pass no name, so SLua takes the Lua-side name from the delegate's method
 		// name. Renaming one of these callbacks changes what scripts must call.
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(UpdateParent));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(ManuallySetParent));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(RemoveParent));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(Press));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(UpdateTouch));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(Release));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(CurrentOverUIItem));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(CheckIsUIItemChildOfMe));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(Exit));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(HoverOver));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(HoverOut));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(SimulateClick));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(InternalSetIsChildOfAnotherUIItem));
-		SLua.LuaObject.addMember(l, new LuaInterface.LuaCSFunction(InternalGetIsChildOfAnotherUIItem));
+		SLua.LuaObject.addMember(l, UpdateParent);
+		SLua.LuaObject.addMember(l, ManuallySetParent);
+		SLua.LuaObject.addMember(l, RemoveParent);
+		SLua.LuaObject.addMember(l, Press);
+		SLua.LuaObject.addMember(l, UpdateTouch);
+		SLua.LuaObject.addMember(l, Release);
+		SLua.LuaObject.addMember(l, CurrentOverUIItem);
+		SLua.LuaObject.addMember(l, CheckIsUIItemChildOfMe);
+		SLua.LuaObject.addMember(l, Exit);
+		SLua.LuaObject.addMember(l, HoverOver);
+		SLua.LuaObject.addMember(l, HoverOut);
+		SLua.LuaObject.addMember(l, SimulateClick);
+		SLua.LuaObject.addMember(l, InternalSetIsChildOfAnotherUIItem);
+		SLua.LuaObject.addMember(l, InternalGetIsChildOfAnotherUIItem);
 		// In each property entry the final true marks an instance member, so it is reached through
 		// an object rather than the type.
-		SLua.LuaObject.addMember(l, "sendMessageTarget", new LuaInterface.LuaCSFunction(get_sendMessageTarget), new LuaInterface.LuaCSFunction(set_sendMessageTarget), true);
-		SLua.LuaObject.addMember(l, "SendMessageOnDownMethodName", new LuaInterface.LuaCSFunction(get_SendMessageOnDownMethodName), new LuaInterface.LuaCSFunction(set_SendMessageOnDownMethodName), true);
-		SLua.LuaObject.addMember(l, "SendMessageOnUpMethodName", new LuaInterface.LuaCSFunction(get_SendMessageOnUpMethodName), new LuaInterface.LuaCSFunction(set_SendMessageOnUpMethodName), true);
-		SLua.LuaObject.addMember(l, "SendMessageOnClickMethodName", new LuaInterface.LuaCSFunction(get_SendMessageOnClickMethodName), new LuaInterface.LuaCSFunction(set_SendMessageOnClickMethodName), true);
-		SLua.LuaObject.addMember(l, "SendMessageOnReleaseMethodName", new LuaInterface.LuaCSFunction(get_SendMessageOnReleaseMethodName), new LuaInterface.LuaCSFunction(set_SendMessageOnReleaseMethodName), true);
-		SLua.LuaObject.addMember(l, "registerPressFromChildren", new LuaInterface.LuaCSFunction(get_registerPressFromChildren), new LuaInterface.LuaCSFunction(set_registerPressFromChildren), true);
-		SLua.LuaObject.addMember(l, "isHoverEnabled", new LuaInterface.LuaCSFunction(get_isHoverEnabled), new LuaInterface.LuaCSFunction(set_isHoverEnabled), true);
-		SLua.LuaObject.addMember(l, "editorExtraBounds", new LuaInterface.LuaCSFunction(get_editorExtraBounds), new LuaInterface.LuaCSFunction(set_editorExtraBounds), true);
-		SLua.LuaObject.addMember(l, "editorIgnoreBounds", new LuaInterface.LuaCSFunction(get_editorIgnoreBounds), new LuaInterface.LuaCSFunction(set_editorIgnoreBounds), true);
+		SLua.LuaObject.addMember(l, "sendMessageTarget", get_sendMessageTarget, set_sendMessageTarget, true);
+		SLua.LuaObject.addMember(l, "SendMessageOnDownMethodName", get_SendMessageOnDownMethodName, set_SendMessageOnDownMethodName, true);
+		SLua.LuaObject.addMember(l, "SendMessageOnUpMethodName", get_SendMessageOnUpMethodName, set_SendMessageOnUpMethodName, true);
+		SLua.LuaObject.addMember(l, "SendMessageOnClickMethodName", get_SendMessageOnClickMethodName, set_SendMessageOnClickMethodName, true);
+		SLua.LuaObject.addMember(l, "SendMessageOnReleaseMethodName", get_SendMessageOnReleaseMethodName, set_SendMessageOnReleaseMethodName, true);
+		SLua.LuaObject.addMember(l, "registerPressFromChildren", get_registerPressFromChildren, set_registerPressFromChildren, true);
+		SLua.LuaObject.addMember(l, "isHoverEnabled", get_isHoverEnabled, set_isHoverEnabled, true);
+		SLua.LuaObject.addMember(l, "editorExtraBounds", get_editorExtraBounds, set_editorExtraBounds, true);
+		SLua.LuaObject.addMember(l, "editorIgnoreBounds", get_editorIgnoreBounds, set_editorIgnoreBounds, true);
 		// A null setter makes the property read-only from Lua. IsPressed, Touch and ParentUIItem
 		// have no set_ callbacks.
-		SLua.LuaObject.addMember(l, "IsPressed", new LuaInterface.LuaCSFunction(get_IsPressed), null, true);
-		SLua.LuaObject.addMember(l, "Touch", new LuaInterface.LuaCSFunction(get_Touch), null, true);
-		SLua.LuaObject.addMember(l, "ParentUIItem", new LuaInterface.LuaCSFunction(get_ParentUIItem), null, true);
+		SLua.LuaObject.addMember(l, "IsPressed", get_IsPressed, null, true);
+		SLua.LuaObject.addMember(l, "Touch", get_Touch, null, true);
+		SLua.LuaObject.addMember(l, "ParentUIItem", get_ParentUIItem, null, true);
 		// This closes the registration. The base type MonoBehaviour lets Lua find inherited
 		// members on tk2dUIItem objects. It has to run last, after all members are added.
 		SLua.LuaObject.createTypeMetatable(l, null, typeof(tk2dUIItem), typeof(UnityEngine.MonoBehaviour));
