@@ -10,7 +10,7 @@ public class Lua_tk2dSpriteCollectionDefinition_ColliderData : SLua.LuaObject {
         try {
             tk2dSpriteCollectionDefinition.ColliderData obj = new tk2dSpriteCollectionDefinition.ColliderData();
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)obj);
+            SLua.LuaObject.pushValue(l, obj);
             return 2;
         } catch (System.Exception e) {
             return SLua.LuaObject.error(l, e);

@@ -21,8 +21,7 @@ public class Lua_tk2dSystem : LuaObject
 			LuaObject.checkType(l, 1, out name);
 			tk2dAssetPlatform assetPlatform = tk2dSystem.GetAssetPlatform(name);
 			LuaObject.pushValue(l, true);
-			// The result is boxed to object so it is pushed as a userdata reference.
-			LuaObject.pushValue(l, (object)assetPlatform);
+			LuaObject.pushValue(l, assetPlatform);
 			return 2;
 		}
 		catch (Exception e)

@@ -26,9 +26,9 @@ public class Lua_tk2dTextGeomGen : LuaObject
 			// string.
 			tk2dTextGeomGen.GeomData geomData = tk2dTextGeomGen.Data(tk2dTextMeshData, tk2dFontData, s);
 			LuaObject.pushValue(l, true);
-			// The result is boxed so Lua holds a reference to it, which can be passed back to the
-			// other functions here.
-			LuaObject.pushValue(l, (object)geomData);
+			// Lua holds a reference to the result, which can be passed back to the other functions
+			// here.
+			LuaObject.pushValue(l, geomData);
 			return 2;
 		}
 		catch (Exception e)

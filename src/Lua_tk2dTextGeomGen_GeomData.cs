@@ -15,7 +15,7 @@ public class Lua_tk2dTextGeomGen_GeomData : LuaObject
 			// A new GeomData is built with no arguments, so any Lua arguments are ignored.
 			tk2dTextGeomGen.GeomData geomData = new tk2dTextGeomGen.GeomData();
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, (object)geomData);
+			LuaObject.pushValue(l, geomData);
 			return 2;
 		}
 		catch (Exception e)

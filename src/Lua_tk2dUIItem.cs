@@ -462,9 +462,7 @@ public class Lua_tk2dUIItem : SLua.LuaObject {
 		try {
 			tk2dUIItem self = (tk2dUIItem)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l, true);
-			// Touch is boxed to object so that pushValue takes its object overload. There is no
-			// typed overload here for this value type.
-			SLua.LuaObject.pushValue(l, (object)self.Touch);
+			SLua.LuaObject.pushValue(l, self.Touch);
 			return 2;
 		} catch (System.Exception e) {
 			return SLua.LuaObject.error(l, e);
