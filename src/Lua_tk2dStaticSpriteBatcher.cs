@@ -18,15 +18,15 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 		{
 			// Instance methods take the batcher as Lua argument 1 (self), so explicit arguments
 			// start at index 2.
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
 			tk2dStaticSpriteBatcher.Flags flag;
 			// The flag arrives as its enum value; the numbers registered in the Flags table are
 			// what scripts pass here.
 			LuaObject.checkEnum<tk2dStaticSpriteBatcher.Flags>(l, 2, out flag);
-			bool b = tk2dStaticSpriteBatcher.CheckFlag(flag);
+			bool ret = self.CheckFlag(flag);
 			// Two values go back to Lua: the success flag and the result of CheckFlag.
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, b);
+			LuaObject.pushValue(l, ret);
 			return 2;
 		}
 		catch (Exception e)
@@ -39,13 +39,13 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
 			tk2dStaticSpriteBatcher.Flags flag;
 			LuaObject.checkEnum<tk2dStaticSpriteBatcher.Flags>(l, 2, out flag);
 			bool b;
 			// Argument 3 is the on/off state for the flag read from argument 2.
 			LuaObject.checkType(l, 3, out b);
-			tk2dStaticSpriteBatcher.SetFlag(flag, b);
+			self.SetFlag(flag, b);
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
@@ -59,8 +59,8 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
-			tk2dStaticSpriteBatcher.UpdateMatrices();
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			self.UpdateMatrices();
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
@@ -74,10 +74,10 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
 			// Build and ForceBuild are bound separately, so a script chooses which of the two to
 			// call.
-			tk2dStaticSpriteBatcher.Build();
+			self.Build();
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
@@ -91,13 +91,13 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
-			tk2dSpriteCollectionData tk2dSpriteCollectionData;
-			LuaObject.checkType<tk2dSpriteCollectionData>(l, 2, out tk2dSpriteCollectionData);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dSpriteCollectionData a1;
+			LuaObject.checkType<tk2dSpriteCollectionData>(l, 2, out a1);
 			// A Lua nil at argument 2 reaches UsesSpriteCollection as null.
-			bool b = tk2dStaticSpriteBatcher.UsesSpriteCollection(tk2dSpriteCollectionData);
+			bool ret = self.UsesSpriteCollection(a1);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, b);
+			LuaObject.pushValue(l, ret);
 			return 2;
 		}
 		catch (Exception e)
@@ -110,8 +110,8 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
-			tk2dStaticSpriteBatcher.ForceBuild();
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			self.ForceBuild();
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
@@ -142,12 +142,12 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			int cURRENT_VERSION;
+			int v;
 			// The setter still reads index 2, because the value sits after the table the property
 			// was accessed through.
-			LuaObject.checkType(l, 2, out cURRENT_VERSION);
+			LuaObject.checkType(l, 2, out v);
 			// This writes a static member, so the change is seen by every batcher, not just one.
-			tk2dStaticSpriteBatcher.CURRENT_VERSION = cURRENT_VERSION;
+			tk2dStaticSpriteBatcher.CURRENT_VERSION = v;
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
@@ -161,9 +161,9 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, tk2dStaticSpriteBatcher.version);
+			LuaObject.pushValue(l, self.version);
 			return 2;
 		}
 		catch (Exception e)
@@ -176,11 +176,11 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
-			int idx;
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			int v;
 			// This is the version stored on this batcher, not the static CURRENT_VERSION.
-			LuaObject.checkType(l, 2, out idx);
-			tk2dStaticSpriteBatcher.version = idx;
+			LuaObject.checkType(l, 2, out v);
+			self.version = v;
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
@@ -194,9 +194,9 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, tk2dStaticSpriteBatcher.batchedSprites);
+			LuaObject.pushValue(l, self.batchedSprites);
 			return 2;
 		}
 		catch (Exception e)
@@ -209,12 +209,12 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
 			tk2dBatchedSprite[] array;
 			// The Lua table is turned into a new array that replaces the field as a whole; the old
 			// array is not modified.
 			LuaObject.checkArray<tk2dBatchedSprite>(l, 2, out array);
-			tk2dStaticSpriteBatcher.batchedSprites = array;
+			self.batchedSprites = array;
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
@@ -228,9 +228,9 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, tk2dStaticSpriteBatcher.allTextMeshData);
+			LuaObject.pushValue(l, self.allTextMeshData);
 			return 2;
 		}
 		catch (Exception e)
@@ -243,10 +243,10 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
 			tk2dTextMeshData[] array;
 			LuaObject.checkArray<tk2dTextMeshData>(l, 2, out array);
-			tk2dStaticSpriteBatcher.allTextMeshData = array;
+			self.allTextMeshData = array;
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
@@ -260,9 +260,9 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, tk2dStaticSpriteBatcher.spriteCollection);
+			LuaObject.pushValue(l, self.spriteCollection);
 			return 2;
 		}
 		catch (Exception e)
@@ -275,10 +275,10 @@ public class Lua_tk2dStaticSpriteBatcher : LuaObject
 	{
 		try
 		{
-			tk2dStaticSpriteBatcher tk2dStaticSpriteBatcher = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
-			tk2dSpriteCollectionData tk2dSpriteCollectionData;
-			LuaObject.checkType<tk2dSpriteCollectionData>(l, 2, out tk2dSpriteCollectionData);
-			tk2dStaticSpriteBatcher.spriteCollection = tk2dSpriteCollectionData;
+			tk2dStaticSpriteBatcher self = (tk2dStaticSpriteBatcher)LuaObject.checkSelf(l);
+			tk2dSpriteCollectionData v;
+			LuaObject.checkType<tk2dSpriteCollectionData>(l, 2, out v);
+			self.spriteCollection = v;
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
