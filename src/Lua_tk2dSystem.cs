@@ -79,9 +79,9 @@ public class Lua_tk2dSystem : LuaObject
 		try
 		{
 			// assetPlatforms is the one instance member here, so it needs self at argument 1.
-			tk2dSystem tk2dSystem = (tk2dSystem)LuaObject.checkSelf(l);
+			tk2dSystem self = (tk2dSystem)LuaObject.checkSelf(l);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, tk2dSystem.assetPlatforms);
+			LuaObject.pushValue(l, self.assetPlatforms);
 			return 2;
 		}
 		catch (Exception e)
@@ -94,10 +94,10 @@ public class Lua_tk2dSystem : LuaObject
 	{
 		try
 		{
-			tk2dSystem tk2dSystem = (tk2dSystem)LuaObject.checkSelf(l);
+			tk2dSystem self = (tk2dSystem)LuaObject.checkSelf(l);
 			tk2dAssetPlatform[] array;
 			LuaObject.checkArray<tk2dAssetPlatform>(l, 2, out array);
-			tk2dSystem.assetPlatforms = array;
+			self.assetPlatforms = array;
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
