@@ -16,15 +16,15 @@ public class Lua_tk2dTextGeomGen : LuaObject
 	{
 		try
 		{
-			tk2dTextMeshData tk2dTextMeshData;
-			LuaObject.checkType<tk2dTextMeshData>(l, 1, out tk2dTextMeshData);
-			tk2dFontData tk2dFontData;
-			LuaObject.checkType<tk2dFontData>(l, 2, out tk2dFontData);
+			tk2dTextMeshData textMeshData;
+			LuaObject.checkType<tk2dTextMeshData>(l, 1, out textMeshData);
+			tk2dFontData fontData;
+			LuaObject.checkType<tk2dFontData>(l, 2, out fontData);
 			string s;
 			LuaObject.checkType(l, 3, out s);
 			// The arguments must come in this order: text mesh data, then font data, then the
 			// string.
-			tk2dTextGeomGen.GeomData geomData = tk2dTextGeomGen.Data(tk2dTextMeshData, tk2dFontData, s);
+			tk2dTextGeomGen.GeomData geomData = tk2dTextGeomGen.Data(textMeshData, fontData, s);
 			LuaObject.pushValue(l, true);
 			// Lua holds a reference to the result, which can be passed back to the other functions
 			// here.
@@ -60,13 +60,13 @@ public class Lua_tk2dTextGeomGen : LuaObject
 	{
 		try
 		{
-			float num;
-			LuaObject.checkType(l, 1, out num);
+			float textHeight;
+			LuaObject.checkType(l, 1, out textHeight);
 			tk2dTextGeomGen.GeomData geomData;
 			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 2, out geomData);
-			float yanchorForHeight = tk2dTextGeomGen.GetYAnchorForHeight(num, geomData);
+			float ret = tk2dTextGeomGen.GetYAnchorForHeight(textHeight, geomData);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, yanchorForHeight);
+			LuaObject.pushValue(l, ret);
 			return 2;
 		}
 		catch (Exception e)
@@ -79,13 +79,13 @@ public class Lua_tk2dTextGeomGen : LuaObject
 	{
 		try
 		{
-			float num;
-			LuaObject.checkType(l, 1, out num);
+			float lineWidth;
+			LuaObject.checkType(l, 1, out lineWidth);
 			tk2dTextGeomGen.GeomData geomData;
 			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 2, out geomData);
-			float xanchorForWidth = tk2dTextGeomGen.GetXAnchorForWidth(num, geomData);
+			float ret = tk2dTextGeomGen.GetXAnchorForWidth(lineWidth, geomData);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, xanchorForWidth);
+			LuaObject.pushValue(l, ret);
 			return 2;
 		}
 		catch (Exception e)
@@ -98,17 +98,17 @@ public class Lua_tk2dTextGeomGen : LuaObject
 	{
 		try
 		{
-			// num and num2 are out parameters, so Lua supplies only the GeomData, at argument 3.
-			// Arguments 1 and 2 are never read, but they must be present so that GeomData sits at
-			// index 3.
-			int num;
-			int num2;
+			// numVertices and numIndices are out parameters, so Lua supplies only the GeomData, at
+			// argument 3. Arguments 1 and 2 are never read, but they must be present so that
+			// GeomData sits at index 3.
+			int numVertices;
+			int numIndices;
 			tk2dTextGeomGen.GeomData geomData;
 			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 3, out geomData);
-			tk2dTextGeomGen.GetTextMeshGeomDesc(out num, out num2, geomData);
+			tk2dTextGeomGen.GetTextMeshGeomDesc(out numVertices, out numIndices, geomData);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, num);
-			LuaObject.pushValue(l, num2);
+			LuaObject.pushValue(l, numVertices);
+			LuaObject.pushValue(l, numIndices);
 			// Three values go back: the success flag and then both out values, in the order they
 			// are declared.
 			return 3;
@@ -127,21 +127,21 @@ public class Lua_tk2dTextGeomGen : LuaObject
 			// Each array is built from a Lua table, so anything written into it is not copied back
 			// into the caller's Lua tables.
 			LuaObject.checkArray<Vector3>(l, 1, out positions);
-			Vector2[] normals;
-			LuaObject.checkArray<Vector2>(l, 2, out normals);
-			Vector2[] uvs;
-			LuaObject.checkArray<Vector2>(l, 3, out uvs);
-			Color32[] untypedColors;
-			LuaObject.checkArray<Color32>(l, 4, out untypedColors);
+			Vector2[] uv;
+			LuaObject.checkArray<Vector2>(l, 2, out uv);
+			Vector2[] uv2;
+			LuaObject.checkArray<Vector2>(l, 3, out uv2);
+			Color32[] colors;
+			LuaObject.checkArray<Color32>(l, 4, out colors);
 			int start;
 			LuaObject.checkType(l, 5, out start);
 			tk2dTextGeomGen.GeomData gd;
 			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 6, out gd);
 			// Passes the arrays, start and GeomData in the order the C# method expects, and the
 			// method's int result goes back to Lua.
-			int b = tk2dTextGeomGen.SetTextMeshGeom(positions, normals, uvs, untypedColors, start, gd);
+			int ret = tk2dTextGeomGen.SetTextMeshGeom(positions, uv, uv2, colors, start, gd);
 			LuaObject.pushValue(l, true);
-			LuaObject.pushValue(l, b);
+			LuaObject.pushValue(l, ret);
 			return 2;
 		}
 		catch (Exception e)
@@ -156,18 +156,18 @@ public class Lua_tk2dTextGeomGen : LuaObject
 		{
 			int[] indices;
 			LuaObject.checkArray<int>(l, 1, out indices);
-			int index;
-			LuaObject.checkType(l, 2, out index);
+			int offset;
+			LuaObject.checkType(l, 2, out offset);
 			int vStart;
 			LuaObject.checkType(l, 3, out vStart);
 			tk2dTextGeomGen.GeomData gd;
 			LuaObject.checkType<tk2dTextGeomGen.GeomData>(l, 4, out gd);
-			int offset;
-			LuaObject.checkType(l, 5, out offset);
+			int target;
+			LuaObject.checkType(l, 5, out target);
 			// The indices array is built from a Lua table, so anything written into it is not
-			// copied back into the Lua table. GeomData is at index 4, and offset comes after it at
+			// copied back into the Lua table. GeomData is at index 4, and target comes after it at
 			// index 5.
-			tk2dTextGeomGen.SetTextMeshIndices(indices, index, vStart, gd, offset);
+			tk2dTextGeomGen.SetTextMeshIndices(indices, offset, vStart, gd, target);
 			LuaObject.pushValue(l, true);
 			return 1;
 		}
