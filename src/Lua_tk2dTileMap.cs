@@ -54,9 +54,8 @@ public class Lua_tk2dTileMap : LuaObject {
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static public int GetTileAtPosition(IntPtr l) {
-		tk2dTileMap self=null;
 		try {
-			self = (tk2dTileMap)checkSelf(l);
+			tk2dTileMap self = (tk2dTileMap)checkSelf(l);
 			UnityEngine.Vector3 a1;
 			checkType(l,2,out a1);
 			int a2;
@@ -77,9 +76,8 @@ public class Lua_tk2dTileMap : LuaObject {
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static public int GetTileFracAtPosition(IntPtr l) {
-		tk2dTileMap self=null;
 		try {
-			self = (tk2dTileMap)checkSelf(l);
+			tk2dTileMap self = (tk2dTileMap)checkSelf(l);
 			UnityEngine.Vector3 a1;
 			checkType(l,2,out a1);
 			float a2;
@@ -117,9 +115,8 @@ public class Lua_tk2dTileMap : LuaObject {
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static public int GetTileIdAtPosition(IntPtr l) {
-		tk2dTileMap self=null;
 		try {
-			self = (tk2dTileMap)checkSelf(l);
+			tk2dTileMap self = (tk2dTileMap)checkSelf(l);
 			UnityEngine.Vector3 a1;
 			checkType(l,2,out a1);
 			int a2;
@@ -151,9 +148,8 @@ public class Lua_tk2dTileMap : LuaObject {
 	}
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static public int GetInterpolatedColorAtPosition(IntPtr l) {
-		tk2dTileMap self=null;
 		try {
-			self = (tk2dTileMap)checkSelf(l);
+			tk2dTileMap self = (tk2dTileMap)checkSelf(l);
 			UnityEngine.Vector3 a1;
 			checkType(l,2,out a1);
 			UnityEngine.Color ret = self.GetInterpolatedColorAtPosition(a1);
