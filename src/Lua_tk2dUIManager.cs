@@ -16,14 +16,13 @@ public class Lua_tk2dUIManager : SLua.LuaObject
 		try {
 			// Instance methods take self at stack index 1, so arguments start at index 2.
 			tk2dUIManager self=(tk2dUIManager)SLua.LuaObject.checkSelf(l);
-			Camera a1;
-			UnityEngine.GameObject a2;
-			SLua.LuaObject.checkType<UnityEngine.GameObject>(l,2,out a2);
-			a1=self.GetUICameraForControl(a2);
+			UnityEngine.GameObject a1;
+			SLua.LuaObject.checkType<UnityEngine.GameObject>(l,2,out a1);
+			var ret=self.GetUICameraForControl(a1);
 			// The leading true lets Lua tell a normal return from an error; the count of 2 covers
 			// the flag and the camera.
 			SLua.LuaObject.pushValue(l,true);
-			SLua.LuaObject.pushValue(l,a1);
+			SLua.LuaObject.pushValue(l,ret);
 			return 2;
 		}
 		catch(Exception e) {
