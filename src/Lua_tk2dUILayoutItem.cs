@@ -15,8 +15,8 @@ public class Lua_tk2dUILayoutItem : LuaObject {
 	/// </summary>
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"tk2dUILayoutItem");
-		// Added without a name, so it is exposed under its method name FixedSizeLayoutItem_s; the
-		// _s suffix marks a static call that takes no instance.
+		// Added without a name, so it is exposed under its method name less the _s suffix,
+		// FixedSizeLayoutItem; the suffix marks a static call that takes no instance.
 		addMember(l, FixedSizeLayoutItem_s);
 		// The trailing true registers the accessor on instances, so Lua reads and writes it as
 		// item.sprite rather than calling a function.

@@ -346,7 +346,7 @@ public class Lua_tk2dUIManager : SLua.LuaObject
 	/// </summary>
 	static public void reg(IntPtr l) {
 		SLua.LuaObject.getTypeTable(l,"tk2dUIManager");
-			// Method names come from the delegate, so the _s suffix on the next two marks them as
+			// Method names come from the delegate, so the _s suffix on the last two marks them as
 			// static for SLua.
 			SLua.LuaObject.addMember(l,GetUICameraForControl);
 			SLua.LuaObject.addMember(l,OverrideClearAllChildrenPresses);

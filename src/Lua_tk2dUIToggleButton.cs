@@ -8,7 +8,7 @@ using SLua;
 public class Lua_tk2dUIToggleButton : LuaObject {
 	static public void reg(IntPtr l) {
 		// Every member added between getTypeTable and createTypeMetatable lands in this type's
-		// table, so new members must be added before line 17.
+		// table, so new members must be added before createTypeMetatable.
 		getTypeTable(l, "tk2dUIToggleButton");
 		addMember(l, "offStateGO", get_offStateGO, set_offStateGO, true);
 		addMember(l, "onStateGO", get_onStateGO, set_onStateGO, true);

@@ -428,8 +428,8 @@ public class Lua_tk2dPixelPerfectHelper : SLua.LuaObject {
 	public static void reg(System.IntPtr l) {
 		SLua.LuaObject.getTypeTable(l,"tk2dPixelPerfectHelper");
 		SLua.LuaObject.addMember(l,Setup);
-		// Members registered without a name take the method's own name. That means scripts call
-		// this one as CalculateScaleForPerspectiveCamera_s.
+		// Members registered without a name take the method's own name, less the _s that marks a
+		// static. That means scripts call this one as CalculateScaleForPerspectiveCamera.
 		SLua.LuaObject.addMember(l,CalculateScaleForPerspectiveCamera_s);
 		SLua.LuaObject.addMember(l,"cam",get_cam,set_cam,true);
 		SLua.LuaObject.addMember(l,"collectionTargetHeight",get_collectionTargetHeight,set_collectionTargetHeight,true);
